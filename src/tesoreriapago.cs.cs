@@ -31,7 +31,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
 			{
 				// The Z fields are read from hidden inputs of the same name. Numbers are parsed
-				// with "," as the thousands separator and "." as the decimal point, so "1,234.5"
+				// with "," as the decimal point and "." as the thousands separator, so "1.234,5"
 				// gives 1234.5.
 				Z359TesoreriaPago_TesoreriaPagoFolio = (long)(context.localUtil.CToN( cgiGet( "Z359TesoreriaPago_TesoreriaPagoFolio"), ",", ".")) ;
 				Z459TesoreriaPago_TesoreriaPagoFechaHora = context.localUtil.CToT( cgiGet( "Z459TesoreriaPago_TesoreriaPagoFechaHora"), 0);
