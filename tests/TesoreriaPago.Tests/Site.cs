@@ -77,6 +77,7 @@ namespace TesoreriaPago.Tests
       {
          Process.Start("kill", "-TERM " + server.Id).WaitForExit();
          server.WaitForExit(30000);
+         Directory.Delete(folder, true);
       }
 
       public string Get( string query = "") { return http.GetStringAsync(Url + query).Result; }
