@@ -258,7 +258,7 @@ namespace GeneXus.Programs {
          AddString( "]") ;
          // Status is read again before the cursor is closed, because closing it would discard the
          // result.
-         if ( (pr_sc3.getStatus(5) == 101) )
+         if ( (pr_sc3.getStatus(5) == 101) && ! ( (0==A348Factura_FacturaId) ) )
          {
             AddString( ",") ;
             AddString( "101") ;
@@ -287,7 +287,7 @@ namespace GeneXus.Programs {
          GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          AddString( "]") ;
-         if ( (pr_sc3.getStatus(6) == 101) )
+         if ( (pr_sc3.getStatus(6) == 101) && ! ( (0==A213Entidad_EntidadId) ) )
          {
             AddString( ",") ;
             AddString( "101") ;

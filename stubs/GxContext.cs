@@ -161,16 +161,20 @@ namespace GeneXus.Application
          WriteHtmlTextNl("<script type=\"text/javascript\" src=\"" + HttpUtility.HtmlAttributeEncode(file + query) + "\"></script>");
       }
 
-      /// <summary>The answer to an ajax event: the oparms' values, hidden values, properties and messages.</summary>
+      /// <summary>
+      /// The answer to an ajax event: the oparms' values with their pictures, hidden values,
+      /// properties and messages.
+      /// </summary>
       public string getJSONResponse( )
       {
-         Dictionary<string, string> values = new Dictionary<string, string>();
+         Dictionary<string, string> values = new Dictionary<string, string>(), pictures = new Dictionary<string, string>();
          foreach (Dictionary<string, string> oparm in AjaxOparms)
          {
             string av, fld, value;
             if ( oparm.TryGetValue("av", out av) && oparm.TryGetValue("fld", out fld) && AjaxValues.TryGetValue(av, out value) )
             {
                values[fld] = value;
+               pictures[fld] = oparm.ContainsKey("pic") ? oparm["pic"] : "";
             }
          }
          List<Object> messages = new List<Object>();
@@ -178,7 +182,7 @@ namespace GeneXus.Application
          {
             messages.Add(new Dictionary<string, Object> {{"text", item.Text}, {"type", item.Type}, {"att", item.Attribute}});
          }
-         return new JavaScriptSerializer().Serialize(new Dictionary<string, Object> {{"values", values}, {"hidden", AjaxHidden}, {"props", AjaxProps}, {"messages", messages}});
+         return new JavaScriptSerializer().Serialize(new Dictionary<string, Object> {{"values", values}, {"pictures", pictures}, {"hidden", AjaxHidden}, {"props", AjaxProps}, {"messages", messages}});
       }
    }
 }

@@ -103,12 +103,25 @@ namespace GeneXus.Http
          return File.GetLastWriteTimeUtc(GetType().Assembly.Location).Ticks.ToString();
       }
 
-      // This page has no ajax encryption, security token, components, server commands or state to send.
+      // This page has no ajax encryption, security token, components or server commands to send.
       protected void SendAjaxEncryptionKey( ) { }
       protected void SendSecurityToken( string prefix) { }
       protected void SendComponentObjects( ) { }
       protected void SendServerCommands( ) { }
-      protected void SendState( ) { }
+
+      /// <summary>Tells the client, in the hidden field GXState, the ajax events that take iparms.</summary>
+      protected void SendState( )
+      {
+         List<string> events = new List<string>();
+         foreach (KeyValuePair<string, string> evt in DynEvents())
+         {
+            if ( Parms(evt.Value.Substring(0, evt.Value.IndexOf(",oparms:"))).Count > 0 )
+            {
+               events.Add(evt.Key);
+            }
+         }
+         GxWebStd.gx_hidden_field(context, "GXState", new JavaScriptSerializer().Serialize(new Dictionary<string, Object> {{"events", events}}));
+      }
 
       /// <summary>Registers, in parts, the metadata of an ajax event.</summary>
       protected void setEventMetadata( string eventName, string metadata)
@@ -117,12 +130,19 @@ namespace GeneXus.Http
          dynEvents[eventName] = (dynEvents.TryGetValue(eventName, out registered) ? registered : "") + metadata;
       }
 
+      /// <summary>The page's ajax events, each with its metadata.</summary>
+      Dictionary<string, string> DynEvents( )
+      {
+         dynEvents.Clear();
+         InitializeDynEvents();
+         return dynEvents;
+      }
+
       /// <summary>Runs the ajax event that the request posts in _EventName, when the page holds its handler.</summary>
       public void DispatchAjaxEvent( )
       {
          string metadata;
-         InitializeDynEvents();
-         if ( ! context.AjaxEventMode || ! dynEvents.TryGetValue(cgiGet("_EventName"), out metadata) )
+         if ( ! context.AjaxEventMode || ! DynEvents().TryGetValue(cgiGet("_EventName"), out metadata) )
          {
             return;
          }
