@@ -23,6 +23,7 @@ namespace GeneXus.Http
       protected internal GxContext context;
       protected bool IsMain;
       readonly Dictionary<string, string> dynEvents = new Dictionary<string, string>();
+      Dictionary<string, DynEvent> parsedEvents;
 
       public bool IsReusable { get { return false; } }
 
@@ -113,9 +114,9 @@ namespace GeneXus.Http
       protected void SendState( )
       {
          List<string> events = new List<string>();
-         foreach (KeyValuePair<string, string> evt in DynEvents())
+         foreach (KeyValuePair<string, DynEvent> evt in DynEvents())
          {
-            if ( Parms(evt.Value.Substring(0, evt.Value.IndexOf(",oparms:"))).Count > 0 )
+            if ( evt.Value.Iparms.Count > 0 )
             {
                events.Add(evt.Key);
             }
@@ -130,33 +131,46 @@ namespace GeneXus.Http
          dynEvents[eventName] = (dynEvents.TryGetValue(eventName, out registered) ? registered : "") + metadata;
       }
 
-      /// <summary>The page's ajax events, each with its metadata.</summary>
-      Dictionary<string, string> DynEvents( )
+      class DynEvent
       {
-         dynEvents.Clear();
-         InitializeDynEvents();
-         return dynEvents;
+         public string Handler;
+         public List<Dictionary<string, string>> Iparms, Oparms;
+      }
+
+      /// <summary>The page's ajax events, registered and read once.</summary>
+      Dictionary<string, DynEvent> DynEvents( )
+      {
+         if ( parsedEvents == null )
+         {
+            InitializeDynEvents();
+            parsedEvents = new Dictionary<string, DynEvent>();
+            foreach (KeyValuePair<string, string> evt in dynEvents)
+            {
+               int oparms = evt.Value.IndexOf(",oparms:");
+               parsedEvents[evt.Key] = new DynEvent {Handler = Regex.Match(evt.Value, @"handler:'(\w+)'").Groups[1].Value, Iparms = Parms(evt.Value.Substring(0, oparms)), Oparms = Parms(evt.Value.Substring(oparms))};
+            }
+         }
+         return parsedEvents;
       }
 
       /// <summary>Runs the ajax event that the request posts in _EventName, when the page holds its handler.</summary>
       public void DispatchAjaxEvent( )
       {
-         string metadata;
-         if ( ! context.AjaxEventMode || ! DynEvents().TryGetValue(cgiGet("_EventName"), out metadata) )
+         DynEvent evt;
+         if ( ! context.AjaxEventMode || ! DynEvents().TryGetValue(cgiGet("_EventName"), out evt) )
          {
             return;
          }
-         int oparms = metadata.IndexOf(",oparms:");
-         MethodInfo handler = GetType().GetMethod(Regex.Match(metadata, @"handler:'(\w+)'").Groups[1].Value, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+         MethodInfo handler = GetType().GetMethod(evt.Handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
          if ( handler == null )
          {
             return;
          }
-         foreach (Dictionary<string, string> parm in Parms(metadata.Substring(0, oparms)))
+         foreach (Dictionary<string, string> parm in evt.Iparms)
          {
             SetField(parm);
          }
-         context.AjaxOparms = Parms(metadata.Substring(oparms));
+         context.AjaxOparms = evt.Oparms;
          handler.Invoke(this, null);
       }
 
