@@ -188,7 +188,7 @@ namespace GeneXus.Data.NTier
             {
                cmd.Parameters.Add(new SqliteParameter((string)prm[0], DBNull.Value));
             }
-            helper.setParameters(cursor, new FieldSetter(cmd), parms);
+            helper.setParameters(cursor, new FieldSetter(cmd, def.Parameters), parms);
             if ( cursors[cursor] is UpdateCursor )
             {
                cmd.ExecuteNonQuery();
@@ -254,13 +254,15 @@ namespace GeneXus.Data.NTier
       class FieldSetter : IFieldSetter
       {
          readonly SqliteCommand cmd;
+         readonly Object[] parameters;
 
-         public FieldSetter( SqliteCommand cmd) { this.cmd = cmd; }
+         public FieldSetter( SqliteCommand cmd, Object[] parameters) { this.cmd = cmd; this.parameters = parameters; }
 
          public void SetParameter( int index, long value) { cmd.Parameters[index - 1].Value = value; }
          public void SetParameter( int index, short value) { cmd.Parameters[index - 1].Value = (long)value; }
-         // Decimals are kept as text, so that all 19 digits survive.
-         public void SetParameter( int index, decimal value) { cmd.Parameters[index - 1].Value = value.ToString(CultureInfo.InvariantCulture); }
+         // Decimals are kept as text, so that all 19 digits survive, rounded to the parameter's scale
+         // as the column keeps them.
+         public void SetParameter( int index, decimal value) { cmd.Parameters[index - 1].Value = Math.Round(value, Convert.ToInt32(((Object[])parameters[index - 1])[3]), MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture); }
          public void SetParameter( int index, string value) { cmd.Parameters[index - 1].Value = value; }
          public void SetParameterDatetime( int index, DateTime value) { cmd.Parameters[index - 1].Value = value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture); }
          public void setNull( int index, SqlDbType type) { cmd.Parameters[index - 1].Value = DBNull.Value; }

@@ -83,14 +83,15 @@ namespace TesoreriaPago.Tests
          site.StorePayment(2101);
          Dictionary<string, string> fields = Site.Fields(site.Load(2101));
          Assert.Equal("UPD", fields["Mode"]);
-         fields["TESORERIAPAGO_TESORERIAPAGOTOTAL"] = "1234567890123,4567";
+         fields["TESORERIAPAGO_TESORERIAPAGOTOTAL"] = "1234567890123,45678";
          fields["TESORERIAPAGO_CAJACODIGO"] = "";
          string page = site.Post(fields, "EENTER.");
          Assert.Equal(new[] {"El registro fue modificado"}, Site.Messages(page));
-         Assert.Equal("1234567890123,4567", Site.Fields(page)["TESORERIAPAGO_TESORERIAPAGOTOTAL"]);
+         Assert.Equal("1234567890123,4568", Site.Fields(page)["TESORERIAPAGO_TESORERIAPAGOTOTAL"]);
          Assert.Equal("UPD", Site.Fields(page)["Mode"]);
-         Assert.Equal("1234567890123.4567", Column("TesoreriaPagoTotal", 2101));
+         Assert.Equal("1234567890123.4568", Column("TesoreriaPagoTotal", 2101));
          Assert.Equal(DBNull.Value, Column("CajaCodigo", 2101));
+         Assert.Equal(new[] {"El registro fue modificado"}, Site.Messages(site.Post(Site.Fields(page), "EENTER.")));
       }
 
       [Fact]
