@@ -218,7 +218,14 @@ namespace GeneXus.Http
          }
          else
          {
-            field.SetValue(this, Convert.ChangeType(context.localUtil.CToN(posted, ",", "."), field.FieldType));
+            try
+            {
+               field.SetValue(this, Convert.ChangeType(context.localUtil.CToN(posted, ",", "."), field.FieldType));
+            }
+            catch (OverflowException)
+            {
+               // A number too long for its field keeps what the page's own check of the form left there.
+            }
          }
       }
    }

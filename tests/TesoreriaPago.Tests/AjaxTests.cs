@@ -64,6 +64,9 @@ namespace TesoreriaPago.Tests
          Assert.Equal("", values["TESORERIAPAGO_TESORERIAPAGOFECHAHORA"]);
          Assert.Equal("INS", values["vMODE"]);
          Assert.Empty(Messages(answer));
+
+         fields["TESORERIAPAGO_TESORERIAPAGOFOLIO"] = "99999999999999999999";
+         Assert.Equal(new[] {"Número no válido @TESORERIAPAGO_TESORERIAPAGOFOLIO"}, Messages(site.Event("VALID_TESORERIAPAGO_TESORERIAPAGOFOLIO", fields)));
       }
 
       [Theory]
