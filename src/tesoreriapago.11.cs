@@ -86,6 +86,8 @@ namespace GeneXus.Programs {
          standaloneStartupServer( ) ;
          enableDisable( ) ;
          Process( ) ;
+         // An event's loads run the modal rules under DSP: the buttons follow the mode it ends in.
+         standaloneModal( ) ;
       }
 
       /// <summary>

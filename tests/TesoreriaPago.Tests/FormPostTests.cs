@@ -131,6 +131,7 @@ namespace TesoreriaPago.Tests
          Assert.Equal("2202", Site.Fields(page)["TESORERIAPAGO_TESORERIAPAGOFOLIO"]);
          Assert.Equal("7,0000", Site.Fields(page)["TESORERIAPAGO_TESORERIAPAGOTOTAL"]);
          Assert.Equal("UPD", Site.Fields(page)["Mode"]);
+         Assert.DoesNotMatch("name=\"BTN_ENTER\"[^>]* disabled", page);
          page = site.Post(Site.Fields(page), "EDELETE.");
          Assert.Equal(new[] {"El registro fue eliminado"}, Site.Messages(page));
          Assert.Equal("INS", Site.Fields(page)["Mode"]);
@@ -176,13 +177,16 @@ namespace TesoreriaPago.Tests
       {
          NewPayment(2401);
          site.StorePayment(2401);
-         Dictionary<string, string> fields = Site.Fields(site.Load(2401));
+         string page = site.Load(2401);
+         Dictionary<string, string> fields = Site.Fields(page);
          Assert.Equal("UPD", fields["Mode"]);
+         Assert.DoesNotMatch("name=\"BTN_ENTER\"[^>]* disabled", page);
          Assert.Equal("1500,5000", fields["TESORERIAPAGO_TESORERIAPAGOTOTAL"]);
          fields["TESORERIAPAGO_TESORERIAPAGOFOLIO"] = "2402";
-         string page = site.Post(fields, "ESELECT.");
+         page = site.Post(fields, "ESELECT.");
          Assert.Empty(Site.Messages(page));
          Assert.Equal("INS", Site.Fields(page)["Mode"]);
+         Assert.Matches("name=\"BTN_DELETE\"[^>]* disabled", page);
          Assert.Equal("2402", Site.Fields(page)["TESORERIAPAGO_TESORERIAPAGOFOLIO"]);
          Assert.Equal("0,0000", Site.Fields(page)["TESORERIAPAGO_TESORERIAPAGOTOTAL"]);
       }
