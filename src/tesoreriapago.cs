@@ -3,21 +3,13 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Servlet;
-using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
-using GeneXus.Http.Client;
-using GeneXus.Mail;
-using GeneXus.Security;
-using GeneXus.Services;
 namespace GeneXus.Programs {
 public partial class tesoreriapago : GXDataArea ,
                              System.Web.SessionState.IRequiresSessionState

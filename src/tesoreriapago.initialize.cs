@@ -3,10 +3,6 @@ using System.Drawing.Imaging;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Mail;
-using GeneXus.Metadata;
-using GeneXus.Procedure;
-using GeneXus.Reorganization;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -6,26 +6,13 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Storage;
-using GeneXus.Messaging;
-using GeneXus.Messaging.Common;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Configuration;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.WebControls;
-using GeneXus.Metadata;
-using GeneXus.Diagnostics;
 namespace GeneXus.Programs {
    public partial class tesoreriapago : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

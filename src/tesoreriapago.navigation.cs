@@ -7,9 +7,7 @@ namespace GeneXus.Programs {
    using GeneXus.Utils;
    using GeneXus.Http;
    using GeneXus.Data;
-   using GeneXus.Services;
    using System.Web.SessionState;
-   using GeneXus.Procedure;
    
    public partial class tesoreriapago : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.WebControls;
-using GeneXus.SpaSupport;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

@@ -1,14 +1,9 @@
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Encryption;
-using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Search;
-using GeneXus.XML;
 using System;
 using System.Web.UI;
 using System.Web;

@@ -1,12 +1,9 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Reorg ;
 using GeneXus.Utils;
-using GeneXus.XML ;
 using System.Xml.Serialization ;
 
 namespace GeneXus.Programs

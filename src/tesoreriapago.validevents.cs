@@ -6,18 +6,12 @@ using System.Web.SessionState;
 using System.Web;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Reports;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.XML;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class tesoreriapago : GXDataArea, System.Web.SessionState.IRequiresSessionState
