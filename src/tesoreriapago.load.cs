@@ -164,7 +164,7 @@ namespace GeneXus.Programs {
             GX_FocusControl = cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago_Internalname;
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
          }
-         /* Using cursor T00113 */
+         /* Using cursor T00114 */
          pr_sc3.execute(2, new Object[] {n348Factura_FacturaId, A348Factura_FacturaId});
          // Status 101 means no invoice row matched. A zero id is taken as "no invoice linked" and
          // is accepted, so only a nonzero id that is not found raises the error. The null flag
@@ -182,7 +182,7 @@ namespace GeneXus.Programs {
          // Cursors 2 and 3 are closed right after use here and closed again in
          // CloseExtendedTableCursors1142.
          pr_sc3.close(2);
-         /* Using cursor T00114 */
+         /* Using cursor T00115 */
          pr_sc3.execute(3, new Object[] {n213Entidad_EntidadId, A213Entidad_EntidadId});
          // Same rule as the invoice check: a missing entity is an error only when the id is
          // nonzero.
@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void gxLoad_9( long A348Factura_FacturaId )
       {
-         /* Using cursor T00115 */
+         /* Using cursor T00117 */
          pr_sc3.execute(5, new Object[] {n348Factura_FacturaId, A348Factura_FacturaId});
          if ( (pr_sc3.getStatus(5) == 101) )
          {
@@ -302,7 +302,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void GetKey1142( )
       {
-         /* Using cursor T00117 */
+         /* Using cursor T00119 */
          pr_sc3.execute(7, new Object[] {A359TesoreriaPago_TesoreriaPagoFolio});
          if ( (pr_sc3.getStatus(7) != 101) )
          {
