@@ -33,16 +33,16 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A460TesoreriaPago_TesoreriaPagoFechaGeneracion", context.localUtil.TToC( A460TesoreriaPago_TesoreriaPagoFechaGeneracion, 10, 8, 0, 3, "/", ":", " "));
             A461TesoreriaPago_TesoreriaPagoEstadoComprobante = T00116_A461TesoreriaPago_TesoreriaPagoEstadoComprobante[0];
             // Receipt status is shown as up to 2 digits, matching its allowed range of 0 to 12.
-            AssignAttri("", false, "A461TesoreriaPago_TesoreriaPagoEstadoComprobante", StringUtil.LTrimStr( (decimal)(A461TesoreriaPago_TesoreriaPagoEstadoComprobante), 2, 0));
+            AssignAttri("", false, "A461TesoreriaPago_TesoreriaPagoEstadoComprobante", StringUtil.LTrimStr( A461TesoreriaPago_TesoreriaPagoEstadoComprobante, 2, 0));
             A464TesoreriaPago_TesoreriaPagoEstadoTipoPago = T00116_A464TesoreriaPago_TesoreriaPagoEstadoTipoPago[0];
             n464TesoreriaPago_TesoreriaPagoEstadoTipoPago = T00116_n464TesoreriaPago_TesoreriaPagoEstadoTipoPago[0];
-            AssignAttri("", false, "A464TesoreriaPago_TesoreriaPagoEstadoTipoPago", StringUtil.Str( (decimal)(A464TesoreriaPago_TesoreriaPagoEstadoTipoPago), 1, 0));
+            AssignAttri("", false, "A464TesoreriaPago_TesoreriaPagoEstadoTipoPago", StringUtil.Str( A464TesoreriaPago_TesoreriaPagoEstadoTipoPago, 1, 0));
             A361TesoreriaPago_CajaCodigo = T00116_A361TesoreriaPago_CajaCodigo[0];
             n361TesoreriaPago_CajaCodigo = T00116_n361TesoreriaPago_CajaCodigo[0];
             AssignAttri("", false, "A361TesoreriaPago_CajaCodigo", A361TesoreriaPago_CajaCodigo);
             A360TesoreriaPago_FuncionarioId = T00116_A360TesoreriaPago_FuncionarioId[0];
             n360TesoreriaPago_FuncionarioId = T00116_n360TesoreriaPago_FuncionarioId[0];
-            AssignAttri("", false, "A360TesoreriaPago_FuncionarioId", StringUtil.LTrimStr( (decimal)(A360TesoreriaPago_FuncionarioId), 10, 0));
+            AssignAttri("", false, "A360TesoreriaPago_FuncionarioId", StringUtil.LTrimStr( A360TesoreriaPago_FuncionarioId, 10, 0));
             A462TesoreriaPago_TesoreriaPagoTotal = T00116_A462TesoreriaPago_TesoreriaPagoTotal[0];
             // Amounts are shown with 19 digits in total and 4 decimals, so a total of 1500 is
             // shown as "1500.0000".
@@ -52,24 +52,24 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A463TesoreriaPago_TesoreriaPagoFolioComprobante", A463TesoreriaPago_TesoreriaPagoFolioComprobante);
             A362TesoreriaPago_ContratanteId = T00116_A362TesoreriaPago_ContratanteId[0];
             n362TesoreriaPago_ContratanteId = T00116_n362TesoreriaPago_ContratanteId[0];
-            AssignAttri("", false, "A362TesoreriaPago_ContratanteId", StringUtil.LTrimStr( (decimal)(A362TesoreriaPago_ContratanteId), 10, 0));
+            AssignAttri("", false, "A362TesoreriaPago_ContratanteId", StringUtil.LTrimStr( A362TesoreriaPago_ContratanteId, 10, 0));
             A465TesoreriaPago_TesoreriaPagoEstadoFacturacion = T00116_A465TesoreriaPago_TesoreriaPagoEstadoFacturacion[0];
-            AssignAttri("", false, "A465TesoreriaPago_TesoreriaPagoEstadoFacturacion", StringUtil.LTrimStr( (decimal)(A465TesoreriaPago_TesoreriaPagoEstadoFacturacion), 4, 0));
+            AssignAttri("", false, "A465TesoreriaPago_TesoreriaPagoEstadoFacturacion", StringUtil.LTrimStr( A465TesoreriaPago_TesoreriaPagoEstadoFacturacion, 4, 0));
             A466TesoreriaPago_TesoreriaPagoPAno = T00116_A466TesoreriaPago_TesoreriaPagoPAno[0];
             n466TesoreriaPago_TesoreriaPagoPAno = T00116_n466TesoreriaPago_TesoreriaPagoPAno[0];
-            AssignAttri("", false, "A466TesoreriaPago_TesoreriaPagoPAno", StringUtil.LTrimStr( (decimal)(A466TesoreriaPago_TesoreriaPagoPAno), 4, 0));
+            AssignAttri("", false, "A466TesoreriaPago_TesoreriaPagoPAno", StringUtil.LTrimStr( A466TesoreriaPago_TesoreriaPagoPAno, 4, 0));
             A467TesoreriaPago_TesoreriaPagoPMes = T00116_A467TesoreriaPago_TesoreriaPagoPMes[0];
             n467TesoreriaPago_TesoreriaPagoPMes = T00116_n467TesoreriaPago_TesoreriaPagoPMes[0];
-            AssignAttri("", false, "A467TesoreriaPago_TesoreriaPagoPMes", StringUtil.LTrimStr( (decimal)(A467TesoreriaPago_TesoreriaPagoPMes), 4, 0));
+            AssignAttri("", false, "A467TesoreriaPago_TesoreriaPagoPMes", StringUtil.LTrimStr( A467TesoreriaPago_TesoreriaPagoPMes, 4, 0));
             A468TesoreriaPago_TesoreriaPagoDeudorId = T00116_A468TesoreriaPago_TesoreriaPagoDeudorId[0];
             n468TesoreriaPago_TesoreriaPagoDeudorId = T00116_n468TesoreriaPago_TesoreriaPagoDeudorId[0];
-            AssignAttri("", false, "A468TesoreriaPago_TesoreriaPagoDeudorId", StringUtil.LTrimStr( (decimal)(A468TesoreriaPago_TesoreriaPagoDeudorId), 10, 0));
+            AssignAttri("", false, "A468TesoreriaPago_TesoreriaPagoDeudorId", StringUtil.LTrimStr( A468TesoreriaPago_TesoreriaPagoDeudorId, 10, 0));
             A469TesoreriaPago_TesoreriaPagoCompMultiple = T00116_A469TesoreriaPago_TesoreriaPagoCompMultiple[0];
             n469TesoreriaPago_TesoreriaPagoCompMultiple = T00116_n469TesoreriaPago_TesoreriaPagoCompMultiple[0];
-            AssignAttri("", false, "A469TesoreriaPago_TesoreriaPagoCompMultiple", StringUtil.Str( (decimal)(A469TesoreriaPago_TesoreriaPagoCompMultiple), 1, 0));
+            AssignAttri("", false, "A469TesoreriaPago_TesoreriaPagoCompMultiple", StringUtil.Str( A469TesoreriaPago_TesoreriaPagoCompMultiple, 1, 0));
             A470TesoreriaPago_TesoreriaPagoFacturaMultiple = T00116_A470TesoreriaPago_TesoreriaPagoFacturaMultiple[0];
             n470TesoreriaPago_TesoreriaPagoFacturaMultiple = T00116_n470TesoreriaPago_TesoreriaPagoFacturaMultiple[0];
-            AssignAttri("", false, "A470TesoreriaPago_TesoreriaPagoFacturaMultiple", StringUtil.Str( (decimal)(A470TesoreriaPago_TesoreriaPagoFacturaMultiple), 1, 0));
+            AssignAttri("", false, "A470TesoreriaPago_TesoreriaPagoFacturaMultiple", StringUtil.Str( A470TesoreriaPago_TesoreriaPagoFacturaMultiple, 1, 0));
             A471TesoreriaPago_TesoreriaPagoMontoTipoCambio = T00116_A471TesoreriaPago_TesoreriaPagoMontoTipoCambio[0];
             n471TesoreriaPago_TesoreriaPagoMontoTipoCambio = T00116_n471TesoreriaPago_TesoreriaPagoMontoTipoCambio[0];
             AssignAttri("", false, "A471TesoreriaPago_TesoreriaPagoMontoTipoCambio", StringUtil.LTrimStr( A471TesoreriaPago_TesoreriaPagoMontoTipoCambio, 19, 4));
@@ -78,16 +78,16 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A472TesoreriaPago_TesoreriaPagoFechaTipodeCambio", context.localUtil.TToC( A472TesoreriaPago_TesoreriaPagoFechaTipodeCambio, 10, 8, 0, 3, "/", ":", " "));
             A473TesoreriaPago_TesoreriaPagoGeneraComprobante = T00116_A473TesoreriaPago_TesoreriaPagoGeneraComprobante[0];
             n473TesoreriaPago_TesoreriaPagoGeneraComprobante = T00116_n473TesoreriaPago_TesoreriaPagoGeneraComprobante[0];
-            AssignAttri("", false, "A473TesoreriaPago_TesoreriaPagoGeneraComprobante", StringUtil.LTrimStr( (decimal)(A473TesoreriaPago_TesoreriaPagoGeneraComprobante), 10, 0));
+            AssignAttri("", false, "A473TesoreriaPago_TesoreriaPagoGeneraComprobante", StringUtil.LTrimStr( A473TesoreriaPago_TesoreriaPagoGeneraComprobante, 10, 0));
             A474TesoreriaPago_TesoreriaPagoFacturaAnticipada = T00116_A474TesoreriaPago_TesoreriaPagoFacturaAnticipada[0];
             n474TesoreriaPago_TesoreriaPagoFacturaAnticipada = T00116_n474TesoreriaPago_TesoreriaPagoFacturaAnticipada[0];
-            AssignAttri("", false, "A474TesoreriaPago_TesoreriaPagoFacturaAnticipada", StringUtil.Str( (decimal)(A474TesoreriaPago_TesoreriaPagoFacturaAnticipada), 1, 0));
+            AssignAttri("", false, "A474TesoreriaPago_TesoreriaPagoFacturaAnticipada", StringUtil.Str( A474TesoreriaPago_TesoreriaPagoFacturaAnticipada, 1, 0));
             A475TesoreriaPago_TesoreriaPagoPAnyoConCi = T00116_A475TesoreriaPago_TesoreriaPagoPAnyoConCi[0];
             n475TesoreriaPago_TesoreriaPagoPAnyoConCi = T00116_n475TesoreriaPago_TesoreriaPagoPAnyoConCi[0];
-            AssignAttri("", false, "A475TesoreriaPago_TesoreriaPagoPAnyoConCi", StringUtil.LTrimStr( (decimal)(A475TesoreriaPago_TesoreriaPagoPAnyoConCi), 4, 0));
+            AssignAttri("", false, "A475TesoreriaPago_TesoreriaPagoPAnyoConCi", StringUtil.LTrimStr( A475TesoreriaPago_TesoreriaPagoPAnyoConCi, 4, 0));
             A476TesoreriaPago_TesoreriaPagoPMesConci = T00116_A476TesoreriaPago_TesoreriaPagoPMesConci[0];
             n476TesoreriaPago_TesoreriaPagoPMesConci = T00116_n476TesoreriaPago_TesoreriaPagoPMesConci[0];
-            AssignAttri("", false, "A476TesoreriaPago_TesoreriaPagoPMesConci", StringUtil.LTrimStr( (decimal)(A476TesoreriaPago_TesoreriaPagoPMesConci), 4, 0));
+            AssignAttri("", false, "A476TesoreriaPago_TesoreriaPagoPMesConci", StringUtil.LTrimStr( A476TesoreriaPago_TesoreriaPagoPMesConci, 4, 0));
             A477TesoreriaPago_TesoreriaPagoHrConci = T00116_A477TesoreriaPago_TesoreriaPagoHrConci[0];
             n477TesoreriaPago_TesoreriaPagoHrConci = T00116_n477TesoreriaPago_TesoreriaPagoHrConci[0];
             AssignAttri("", false, "A477TesoreriaPago_TesoreriaPagoHrConci", context.localUtil.TToC( A477TesoreriaPago_TesoreriaPagoHrConci, 10, 8, 0, 3, "/", ":", " "));
@@ -96,13 +96,13 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A478TesoreriaPago_TesoreriaPagoFechaConci", context.localUtil.TToC( A478TesoreriaPago_TesoreriaPagoFechaConci, 10, 8, 0, 3, "/", ":", " "));
             A479TesoreriaPago_TesoreriaPagoConciliado = T00116_A479TesoreriaPago_TesoreriaPagoConciliado[0];
             n479TesoreriaPago_TesoreriaPagoConciliado = T00116_n479TesoreriaPago_TesoreriaPagoConciliado[0];
-            AssignAttri("", false, "A479TesoreriaPago_TesoreriaPagoConciliado", StringUtil.Str( (decimal)(A479TesoreriaPago_TesoreriaPagoConciliado), 1, 0));
+            AssignAttri("", false, "A479TesoreriaPago_TesoreriaPagoConciliado", StringUtil.Str( A479TesoreriaPago_TesoreriaPagoConciliado, 1, 0));
             A348Factura_FacturaId = T00116_A348Factura_FacturaId[0];
             n348Factura_FacturaId = T00116_n348Factura_FacturaId[0];
-            AssignAttri("", false, "A348Factura_FacturaId", StringUtil.LTrimStr( (decimal)(A348Factura_FacturaId), 10, 0));
+            AssignAttri("", false, "A348Factura_FacturaId", StringUtil.LTrimStr( A348Factura_FacturaId, 10, 0));
             A213Entidad_EntidadId = T00116_A213Entidad_EntidadId[0];
             n213Entidad_EntidadId = T00116_n213Entidad_EntidadId[0];
-            AssignAttri("", false, "A213Entidad_EntidadId", StringUtil.LTrimStr( (decimal)(A213Entidad_EntidadId), 10, 0));
+            AssignAttri("", false, "A213Entidad_EntidadId", StringUtil.LTrimStr( A213Entidad_EntidadId, 10, 0));
             // Called with a negative argument after a row is loaded, once all fields hold the
             // values that were read.
             ZM1142( -8) ;

@@ -27,23 +27,23 @@ namespace GeneXus.Programs {
             ZM1142( 8) ;
             RcdFound42 = 1;
             A359TesoreriaPago_TesoreriaPagoFolio = T00113_A359TesoreriaPago_TesoreriaPagoFolio[0];
-            AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A359TesoreriaPago_TesoreriaPagoFolio), 10, 0));
+            AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( A359TesoreriaPago_TesoreriaPagoFolio, 10, 0));
             A459TesoreriaPago_TesoreriaPagoFechaHora = T00113_A459TesoreriaPago_TesoreriaPagoFechaHora[0];
             n459TesoreriaPago_TesoreriaPagoFechaHora = T00113_n459TesoreriaPago_TesoreriaPagoFechaHora[0];
             AssignAttri("", false, "A459TesoreriaPago_TesoreriaPagoFechaHora", context.localUtil.TToC( A459TesoreriaPago_TesoreriaPagoFechaHora, 10, 8, 0, 3, "/", ":", " "));
             A460TesoreriaPago_TesoreriaPagoFechaGeneracion = T00113_A460TesoreriaPago_TesoreriaPagoFechaGeneracion[0];
             AssignAttri("", false, "A460TesoreriaPago_TesoreriaPagoFechaGeneracion", context.localUtil.TToC( A460TesoreriaPago_TesoreriaPagoFechaGeneracion, 10, 8, 0, 3, "/", ":", " "));
             A461TesoreriaPago_TesoreriaPagoEstadoComprobante = T00113_A461TesoreriaPago_TesoreriaPagoEstadoComprobante[0];
-            AssignAttri("", false, "A461TesoreriaPago_TesoreriaPagoEstadoComprobante", StringUtil.LTrimStr( (decimal)(A461TesoreriaPago_TesoreriaPagoEstadoComprobante), 2, 0));
+            AssignAttri("", false, "A461TesoreriaPago_TesoreriaPagoEstadoComprobante", StringUtil.LTrimStr( A461TesoreriaPago_TesoreriaPagoEstadoComprobante, 2, 0));
             A464TesoreriaPago_TesoreriaPagoEstadoTipoPago = T00113_A464TesoreriaPago_TesoreriaPagoEstadoTipoPago[0];
             n464TesoreriaPago_TesoreriaPagoEstadoTipoPago = T00113_n464TesoreriaPago_TesoreriaPagoEstadoTipoPago[0];
-            AssignAttri("", false, "A464TesoreriaPago_TesoreriaPagoEstadoTipoPago", StringUtil.Str( (decimal)(A464TesoreriaPago_TesoreriaPagoEstadoTipoPago), 1, 0));
+            AssignAttri("", false, "A464TesoreriaPago_TesoreriaPagoEstadoTipoPago", StringUtil.Str( A464TesoreriaPago_TesoreriaPagoEstadoTipoPago, 1, 0));
             A361TesoreriaPago_CajaCodigo = T00113_A361TesoreriaPago_CajaCodigo[0];
             n361TesoreriaPago_CajaCodigo = T00113_n361TesoreriaPago_CajaCodigo[0];
             AssignAttri("", false, "A361TesoreriaPago_CajaCodigo", A361TesoreriaPago_CajaCodigo);
             A360TesoreriaPago_FuncionarioId = T00113_A360TesoreriaPago_FuncionarioId[0];
             n360TesoreriaPago_FuncionarioId = T00113_n360TesoreriaPago_FuncionarioId[0];
-            AssignAttri("", false, "A360TesoreriaPago_FuncionarioId", StringUtil.LTrimStr( (decimal)(A360TesoreriaPago_FuncionarioId), 10, 0));
+            AssignAttri("", false, "A360TesoreriaPago_FuncionarioId", StringUtil.LTrimStr( A360TesoreriaPago_FuncionarioId, 10, 0));
             A462TesoreriaPago_TesoreriaPagoTotal = T00113_A462TesoreriaPago_TesoreriaPagoTotal[0];
             AssignAttri("", false, "A462TesoreriaPago_TesoreriaPagoTotal", StringUtil.LTrimStr( A462TesoreriaPago_TesoreriaPagoTotal, 19, 4));
             A463TesoreriaPago_TesoreriaPagoFolioComprobante = T00113_A463TesoreriaPago_TesoreriaPagoFolioComprobante[0];
@@ -51,24 +51,24 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A463TesoreriaPago_TesoreriaPagoFolioComprobante", A463TesoreriaPago_TesoreriaPagoFolioComprobante);
             A362TesoreriaPago_ContratanteId = T00113_A362TesoreriaPago_ContratanteId[0];
             n362TesoreriaPago_ContratanteId = T00113_n362TesoreriaPago_ContratanteId[0];
-            AssignAttri("", false, "A362TesoreriaPago_ContratanteId", StringUtil.LTrimStr( (decimal)(A362TesoreriaPago_ContratanteId), 10, 0));
+            AssignAttri("", false, "A362TesoreriaPago_ContratanteId", StringUtil.LTrimStr( A362TesoreriaPago_ContratanteId, 10, 0));
             A465TesoreriaPago_TesoreriaPagoEstadoFacturacion = T00113_A465TesoreriaPago_TesoreriaPagoEstadoFacturacion[0];
-            AssignAttri("", false, "A465TesoreriaPago_TesoreriaPagoEstadoFacturacion", StringUtil.LTrimStr( (decimal)(A465TesoreriaPago_TesoreriaPagoEstadoFacturacion), 4, 0));
+            AssignAttri("", false, "A465TesoreriaPago_TesoreriaPagoEstadoFacturacion", StringUtil.LTrimStr( A465TesoreriaPago_TesoreriaPagoEstadoFacturacion, 4, 0));
             A466TesoreriaPago_TesoreriaPagoPAno = T00113_A466TesoreriaPago_TesoreriaPagoPAno[0];
             n466TesoreriaPago_TesoreriaPagoPAno = T00113_n466TesoreriaPago_TesoreriaPagoPAno[0];
-            AssignAttri("", false, "A466TesoreriaPago_TesoreriaPagoPAno", StringUtil.LTrimStr( (decimal)(A466TesoreriaPago_TesoreriaPagoPAno), 4, 0));
+            AssignAttri("", false, "A466TesoreriaPago_TesoreriaPagoPAno", StringUtil.LTrimStr( A466TesoreriaPago_TesoreriaPagoPAno, 4, 0));
             A467TesoreriaPago_TesoreriaPagoPMes = T00113_A467TesoreriaPago_TesoreriaPagoPMes[0];
             n467TesoreriaPago_TesoreriaPagoPMes = T00113_n467TesoreriaPago_TesoreriaPagoPMes[0];
-            AssignAttri("", false, "A467TesoreriaPago_TesoreriaPagoPMes", StringUtil.LTrimStr( (decimal)(A467TesoreriaPago_TesoreriaPagoPMes), 4, 0));
+            AssignAttri("", false, "A467TesoreriaPago_TesoreriaPagoPMes", StringUtil.LTrimStr( A467TesoreriaPago_TesoreriaPagoPMes, 4, 0));
             A468TesoreriaPago_TesoreriaPagoDeudorId = T00113_A468TesoreriaPago_TesoreriaPagoDeudorId[0];
             n468TesoreriaPago_TesoreriaPagoDeudorId = T00113_n468TesoreriaPago_TesoreriaPagoDeudorId[0];
-            AssignAttri("", false, "A468TesoreriaPago_TesoreriaPagoDeudorId", StringUtil.LTrimStr( (decimal)(A468TesoreriaPago_TesoreriaPagoDeudorId), 10, 0));
+            AssignAttri("", false, "A468TesoreriaPago_TesoreriaPagoDeudorId", StringUtil.LTrimStr( A468TesoreriaPago_TesoreriaPagoDeudorId, 10, 0));
             A469TesoreriaPago_TesoreriaPagoCompMultiple = T00113_A469TesoreriaPago_TesoreriaPagoCompMultiple[0];
             n469TesoreriaPago_TesoreriaPagoCompMultiple = T00113_n469TesoreriaPago_TesoreriaPagoCompMultiple[0];
-            AssignAttri("", false, "A469TesoreriaPago_TesoreriaPagoCompMultiple", StringUtil.Str( (decimal)(A469TesoreriaPago_TesoreriaPagoCompMultiple), 1, 0));
+            AssignAttri("", false, "A469TesoreriaPago_TesoreriaPagoCompMultiple", StringUtil.Str( A469TesoreriaPago_TesoreriaPagoCompMultiple, 1, 0));
             A470TesoreriaPago_TesoreriaPagoFacturaMultiple = T00113_A470TesoreriaPago_TesoreriaPagoFacturaMultiple[0];
             n470TesoreriaPago_TesoreriaPagoFacturaMultiple = T00113_n470TesoreriaPago_TesoreriaPagoFacturaMultiple[0];
-            AssignAttri("", false, "A470TesoreriaPago_TesoreriaPagoFacturaMultiple", StringUtil.Str( (decimal)(A470TesoreriaPago_TesoreriaPagoFacturaMultiple), 1, 0));
+            AssignAttri("", false, "A470TesoreriaPago_TesoreriaPagoFacturaMultiple", StringUtil.Str( A470TesoreriaPago_TesoreriaPagoFacturaMultiple, 1, 0));
             A471TesoreriaPago_TesoreriaPagoMontoTipoCambio = T00113_A471TesoreriaPago_TesoreriaPagoMontoTipoCambio[0];
             n471TesoreriaPago_TesoreriaPagoMontoTipoCambio = T00113_n471TesoreriaPago_TesoreriaPagoMontoTipoCambio[0];
             AssignAttri("", false, "A471TesoreriaPago_TesoreriaPagoMontoTipoCambio", StringUtil.LTrimStr( A471TesoreriaPago_TesoreriaPagoMontoTipoCambio, 19, 4));
@@ -77,16 +77,16 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A472TesoreriaPago_TesoreriaPagoFechaTipodeCambio", context.localUtil.TToC( A472TesoreriaPago_TesoreriaPagoFechaTipodeCambio, 10, 8, 0, 3, "/", ":", " "));
             A473TesoreriaPago_TesoreriaPagoGeneraComprobante = T00113_A473TesoreriaPago_TesoreriaPagoGeneraComprobante[0];
             n473TesoreriaPago_TesoreriaPagoGeneraComprobante = T00113_n473TesoreriaPago_TesoreriaPagoGeneraComprobante[0];
-            AssignAttri("", false, "A473TesoreriaPago_TesoreriaPagoGeneraComprobante", StringUtil.LTrimStr( (decimal)(A473TesoreriaPago_TesoreriaPagoGeneraComprobante), 10, 0));
+            AssignAttri("", false, "A473TesoreriaPago_TesoreriaPagoGeneraComprobante", StringUtil.LTrimStr( A473TesoreriaPago_TesoreriaPagoGeneraComprobante, 10, 0));
             A474TesoreriaPago_TesoreriaPagoFacturaAnticipada = T00113_A474TesoreriaPago_TesoreriaPagoFacturaAnticipada[0];
             n474TesoreriaPago_TesoreriaPagoFacturaAnticipada = T00113_n474TesoreriaPago_TesoreriaPagoFacturaAnticipada[0];
-            AssignAttri("", false, "A474TesoreriaPago_TesoreriaPagoFacturaAnticipada", StringUtil.Str( (decimal)(A474TesoreriaPago_TesoreriaPagoFacturaAnticipada), 1, 0));
+            AssignAttri("", false, "A474TesoreriaPago_TesoreriaPagoFacturaAnticipada", StringUtil.Str( A474TesoreriaPago_TesoreriaPagoFacturaAnticipada, 1, 0));
             A475TesoreriaPago_TesoreriaPagoPAnyoConCi = T00113_A475TesoreriaPago_TesoreriaPagoPAnyoConCi[0];
             n475TesoreriaPago_TesoreriaPagoPAnyoConCi = T00113_n475TesoreriaPago_TesoreriaPagoPAnyoConCi[0];
-            AssignAttri("", false, "A475TesoreriaPago_TesoreriaPagoPAnyoConCi", StringUtil.LTrimStr( (decimal)(A475TesoreriaPago_TesoreriaPagoPAnyoConCi), 4, 0));
+            AssignAttri("", false, "A475TesoreriaPago_TesoreriaPagoPAnyoConCi", StringUtil.LTrimStr( A475TesoreriaPago_TesoreriaPagoPAnyoConCi, 4, 0));
             A476TesoreriaPago_TesoreriaPagoPMesConci = T00113_A476TesoreriaPago_TesoreriaPagoPMesConci[0];
             n476TesoreriaPago_TesoreriaPagoPMesConci = T00113_n476TesoreriaPago_TesoreriaPagoPMesConci[0];
-            AssignAttri("", false, "A476TesoreriaPago_TesoreriaPagoPMesConci", StringUtil.LTrimStr( (decimal)(A476TesoreriaPago_TesoreriaPagoPMesConci), 4, 0));
+            AssignAttri("", false, "A476TesoreriaPago_TesoreriaPagoPMesConci", StringUtil.LTrimStr( A476TesoreriaPago_TesoreriaPagoPMesConci, 4, 0));
             A477TesoreriaPago_TesoreriaPagoHrConci = T00113_A477TesoreriaPago_TesoreriaPagoHrConci[0];
             n477TesoreriaPago_TesoreriaPagoHrConci = T00113_n477TesoreriaPago_TesoreriaPagoHrConci[0];
             AssignAttri("", false, "A477TesoreriaPago_TesoreriaPagoHrConci", context.localUtil.TToC( A477TesoreriaPago_TesoreriaPagoHrConci, 10, 8, 0, 3, "/", ":", " "));
@@ -95,13 +95,13 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A478TesoreriaPago_TesoreriaPagoFechaConci", context.localUtil.TToC( A478TesoreriaPago_TesoreriaPagoFechaConci, 10, 8, 0, 3, "/", ":", " "));
             A479TesoreriaPago_TesoreriaPagoConciliado = T00113_A479TesoreriaPago_TesoreriaPagoConciliado[0];
             n479TesoreriaPago_TesoreriaPagoConciliado = T00113_n479TesoreriaPago_TesoreriaPagoConciliado[0];
-            AssignAttri("", false, "A479TesoreriaPago_TesoreriaPagoConciliado", StringUtil.Str( (decimal)(A479TesoreriaPago_TesoreriaPagoConciliado), 1, 0));
+            AssignAttri("", false, "A479TesoreriaPago_TesoreriaPagoConciliado", StringUtil.Str( A479TesoreriaPago_TesoreriaPagoConciliado, 1, 0));
             A348Factura_FacturaId = T00113_A348Factura_FacturaId[0];
             n348Factura_FacturaId = T00113_n348Factura_FacturaId[0];
-            AssignAttri("", false, "A348Factura_FacturaId", StringUtil.LTrimStr( (decimal)(A348Factura_FacturaId), 10, 0));
+            AssignAttri("", false, "A348Factura_FacturaId", StringUtil.LTrimStr( A348Factura_FacturaId, 10, 0));
             A213Entidad_EntidadId = T00113_A213Entidad_EntidadId[0];
             n213Entidad_EntidadId = T00113_n213Entidad_EntidadId[0];
-            AssignAttri("", false, "A213Entidad_EntidadId", StringUtil.LTrimStr( (decimal)(A213Entidad_EntidadId), 10, 0));
+            AssignAttri("", false, "A213Entidad_EntidadId", StringUtil.LTrimStr( A213Entidad_EntidadId, 10, 0));
             // Z359 keeps the folio as loaded. btn_enter and btn_delete compare A359 against it to
             // detect that the user typed a different key after this load.
             Z359TesoreriaPago_TesoreriaPagoFolio = A359TesoreriaPago_TesoreriaPagoFolio;
@@ -183,7 +183,7 @@ namespace GeneXus.Programs {
             if ( (pr_sc3.getStatus(8) != 101) && ( T001110_A359TesoreriaPago_TesoreriaPagoFolio[0] > A359TesoreriaPago_TesoreriaPagoFolio ) )
             {
                A359TesoreriaPago_TesoreriaPagoFolio = T001110_A359TesoreriaPago_TesoreriaPagoFolio[0];
-               AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A359TesoreriaPago_TesoreriaPagoFolio), 10, 0));
+               AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( A359TesoreriaPago_TesoreriaPagoFolio, 10, 0));
                RcdFound42 = 1;
             }
          }
@@ -211,7 +211,7 @@ namespace GeneXus.Programs {
             if ( (pr_sc3.getStatus(9) != 101) && ( T001111_A359TesoreriaPago_TesoreriaPagoFolio[0] < A359TesoreriaPago_TesoreriaPagoFolio ) )
             {
                A359TesoreriaPago_TesoreriaPagoFolio = T001111_A359TesoreriaPago_TesoreriaPagoFolio[0];
-               AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A359TesoreriaPago_TesoreriaPagoFolio), 10, 0));
+               AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( A359TesoreriaPago_TesoreriaPagoFolio, 10, 0));
                RcdFound42 = 1;
             }
          }
@@ -251,7 +251,7 @@ namespace GeneXus.Programs {
                if ( A359TesoreriaPago_TesoreriaPagoFolio != Z359TesoreriaPago_TesoreriaPagoFolio )
                {
                   A359TesoreriaPago_TesoreriaPagoFolio = Z359TesoreriaPago_TesoreriaPagoFolio;
-                  AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A359TesoreriaPago_TesoreriaPagoFolio), 10, 0));
+                  AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( A359TesoreriaPago_TesoreriaPagoFolio, 10, 0));
                   GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "TESORERIAPAGO_TESORERIAPAGOFOLIO");
                   AnyError = 1;
                   GX_FocusControl = edtTesoreriaPago_TesoreriaPagoFolio_Internalname;
@@ -335,7 +335,7 @@ namespace GeneXus.Programs {
          if ( A359TesoreriaPago_TesoreriaPagoFolio != Z359TesoreriaPago_TesoreriaPagoFolio )
          {
             A359TesoreriaPago_TesoreriaPagoFolio = Z359TesoreriaPago_TesoreriaPagoFolio;
-            AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A359TesoreriaPago_TesoreriaPagoFolio), 10, 0));
+            AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( A359TesoreriaPago_TesoreriaPagoFolio, 10, 0));
             GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "TESORERIAPAGO_TESORERIAPAGOFOLIO");
             AnyError = 1;
             GX_FocusControl = edtTesoreriaPago_TesoreriaPagoFolio_Internalname;
@@ -373,7 +373,7 @@ namespace GeneXus.Programs {
          // Every navigation button resets IsConfirmed to 0, so a pending confirmation is not
          // carried over to the record that gets loaded.
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          getEqualNoModal( ) ;
          if ( RcdFound42 == 0 )
          {
@@ -394,7 +394,7 @@ namespace GeneXus.Programs {
       {
          nKeyPressed = 2;
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          // ScanStart1142 is assumed to place the first record's folio in A359. getByPrimaryKey
          // then loads it fully after the scan has been closed.
          ScanStart1142( ) ;
@@ -422,7 +422,7 @@ namespace GeneXus.Programs {
       {
          nKeyPressed = 2;
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          // When there is no previous record, A359 keeps the current folio, so getByPrimaryKey
          // reloads the same payment.
          move_previous( ) ;
@@ -446,7 +446,7 @@ namespace GeneXus.Programs {
       {
          nKeyPressed = 2;
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          // When there is no next record, A359 is unchanged and the current payment is reloaded.
          move_next( ) ;
          if ( RcdFound42 == 0 )
@@ -469,7 +469,7 @@ namespace GeneXus.Programs {
       {
          nKeyPressed = 2;
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          // The last record is reached by reading forward through the whole scan until RcdFound42
          // turns 0. This costs time in proportion to the number of payments, and it relies on the
          // final successful ScanNext1142 leaving that folio in A359.

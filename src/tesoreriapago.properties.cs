@@ -188,8 +188,8 @@ namespace GeneXus.Programs
             // value formatted as up to two digits, so 0 through 12 survive, and the result is
             // parsed back to a short. The list must be filled first or there would be nothing to
             // match against.
-            A461TesoreriaPago_TesoreriaPagoEstadoComprobante = (short)(NumberUtil.Val( cmbTesoreriaPago_TesoreriaPagoEstadoComprobante.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A461TesoreriaPago_TesoreriaPagoEstadoComprobante), 2, 0))), "."));
-            AssignAttri("", false, "A461TesoreriaPago_TesoreriaPagoEstadoComprobante", StringUtil.LTrimStr( (decimal)(A461TesoreriaPago_TesoreriaPagoEstadoComprobante), 2, 0));
+            A461TesoreriaPago_TesoreriaPagoEstadoComprobante = (short)(NumberUtil.Val( cmbTesoreriaPago_TesoreriaPagoEstadoComprobante.getValidValue(StringUtil.Trim( StringUtil.Str( A461TesoreriaPago_TesoreriaPagoEstadoComprobante, 2, 0))), "."));
+            AssignAttri("", false, "A461TesoreriaPago_TesoreriaPagoEstadoComprobante", StringUtil.LTrimStr( A461TesoreriaPago_TesoreriaPagoEstadoComprobante, 2, 0));
          }
          cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago.Name = "TESORERIAPAGO_TESORERIAPAGOESTADOTIPOPAGO";
          cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago.WebTags = "";
@@ -201,14 +201,14 @@ namespace GeneXus.Programs
             // Same snapping for the payment-type state, formatted to one digit. The list starts at
             // 1, so there is no 0 option here, unlike the voucher state list that offers 0 as
             // "Seleccione".
-            A464TesoreriaPago_TesoreriaPagoEstadoTipoPago = (short)(NumberUtil.Val( cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A464TesoreriaPago_TesoreriaPagoEstadoTipoPago), 1, 0))), "."));
+            A464TesoreriaPago_TesoreriaPagoEstadoTipoPago = (short)(NumberUtil.Val( cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago.getValidValue(StringUtil.Trim( StringUtil.Str( A464TesoreriaPago_TesoreriaPagoEstadoTipoPago, 1, 0))), "."));
             // Clearing the null flag marks the payment-type state as holding a value once it has
             // been aligned with the list.
             n464TesoreriaPago_TesoreriaPagoEstadoTipoPago = false;
             // The payment-type state is sent to the page with Str padded to width 1, while the
             // voucher state above uses LTrimStr; both keep the value within the digits their lists
             // need.
-            AssignAttri("", false, "A464TesoreriaPago_TesoreriaPagoEstadoTipoPago", StringUtil.Str( (decimal)(A464TesoreriaPago_TesoreriaPagoEstadoTipoPago), 1, 0));
+            AssignAttri("", false, "A464TesoreriaPago_TesoreriaPagoEstadoTipoPago", StringUtil.Str( A464TesoreriaPago_TesoreriaPagoEstadoTipoPago, 1, 0));
          }
       }
 
@@ -220,7 +220,7 @@ namespace GeneXus.Programs
       {
          // Reset before the screen is rebuilt, so the user must confirm again for this record.
          IsConfirmed = 0;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          getEqualNoModal( ) ;
          // The cursor goes to the date-time field rather than the folio, which is the key already
          // entered.

@@ -154,59 +154,59 @@ namespace GeneXus.Programs {
          GxWebStd.gx_button_ctrl( context, bttBtn_last_Internalname, ">|", "ELAST.", bttBtn_last_Visible, 1);
          GxWebStd.gx_button_ctrl( context, bttBtn_select_Internalname, "Seleccionar", "ESELECT.", bttBtn_select_Visible, 1);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Folio", edtTesoreriaPago_TesoreriaPagoFolio_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoFolio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A359TesoreriaPago_TesoreriaPagoFolio), 10, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoFolio_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoFolio_Internalname, StringUtil.LTrim( StringUtil.NToC( A359TesoreriaPago_TesoreriaPagoFolio, 10, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoFolio_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Fecha Hora", edtTesoreriaPago_TesoreriaPagoFechaHora_Internalname, "Label");
          GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoFechaHora_Internalname, context.localUtil.TToC( A459TesoreriaPago_TesoreriaPagoFechaHora, 10, 8, 0, 3, "/", ":", " "), edtTesoreriaPago_TesoreriaPagoFechaHora_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Fecha Generacion", edtTesoreriaPago_TesoreriaPagoFechaGeneracion_Internalname, "Label");
          GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoFechaGeneracion_Internalname, context.localUtil.TToC( A460TesoreriaPago_TesoreriaPagoFechaGeneracion, 10, 8, 0, 3, "/", ":", " "), edtTesoreriaPago_TesoreriaPagoFechaGeneracion_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Estado Comprobante", cmbTesoreriaPago_TesoreriaPagoEstadoComprobante_Internalname, "Label");
-         GxWebStd.gx_combobox_ctrl1( context, cmbTesoreriaPago_TesoreriaPagoEstadoComprobante, StringUtil.Trim( StringUtil.Str( (decimal)(A461TesoreriaPago_TesoreriaPagoEstadoComprobante), 2, 0)));
+         GxWebStd.gx_combobox_ctrl1( context, cmbTesoreriaPago_TesoreriaPagoEstadoComprobante, StringUtil.Trim( StringUtil.Str( A461TesoreriaPago_TesoreriaPagoEstadoComprobante, 2, 0)));
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Estado Tipo Pago", cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago_Internalname, "Label");
-         GxWebStd.gx_combobox_ctrl1( context, cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago, StringUtil.Trim( StringUtil.Str( (decimal)(A464TesoreriaPago_TesoreriaPagoEstadoTipoPago), 1, 0)));
+         GxWebStd.gx_combobox_ctrl1( context, cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago, StringUtil.Trim( StringUtil.Str( A464TesoreriaPago_TesoreriaPagoEstadoTipoPago, 1, 0)));
          GxWebStd.gx_label_ctrl( context, "", "Caja Codigo", edtTesoreriaPago_CajaCodigo_Internalname, "Label");
          GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_CajaCodigo_Internalname, A361TesoreriaPago_CajaCodigo, edtTesoreriaPago_CajaCodigo_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Funcionario Id", edtTesoreriaPago_FuncionarioId_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_FuncionarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A360TesoreriaPago_FuncionarioId), 10, 0, ",", "")), edtTesoreriaPago_FuncionarioId_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_FuncionarioId_Internalname, StringUtil.LTrim( StringUtil.NToC( A360TesoreriaPago_FuncionarioId, 10, 0, ",", "")), edtTesoreriaPago_FuncionarioId_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Total", edtTesoreriaPago_TesoreriaPagoTotal_Internalname, "Label");
          GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoTotal_Internalname, StringUtil.LTrim( StringUtil.NToC( A462TesoreriaPago_TesoreriaPagoTotal, 19, 4, ",", "")), edtTesoreriaPago_TesoreriaPagoTotal_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Folio Comprobante", edtTesoreriaPago_TesoreriaPagoFolioComprobante_Internalname, "Label");
          GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoFolioComprobante_Internalname, A463TesoreriaPago_TesoreriaPagoFolioComprobante, edtTesoreriaPago_TesoreriaPagoFolioComprobante_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Contratante Id", edtTesoreriaPago_ContratanteId_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_ContratanteId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A362TesoreriaPago_ContratanteId), 10, 0, ",", "")), edtTesoreriaPago_ContratanteId_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_ContratanteId_Internalname, StringUtil.LTrim( StringUtil.NToC( A362TesoreriaPago_ContratanteId, 10, 0, ",", "")), edtTesoreriaPago_ContratanteId_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Factura Id", edtFactura_FacturaId_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtFactura_FacturaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A348Factura_FacturaId), 10, 0, ",", "")), edtFactura_FacturaId_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtFactura_FacturaId_Internalname, StringUtil.LTrim( StringUtil.NToC( A348Factura_FacturaId, 10, 0, ",", "")), edtFactura_FacturaId_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Estado Facturacion", edtTesoreriaPago_TesoreriaPagoEstadoFacturacion_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoEstadoFacturacion_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A465TesoreriaPago_TesoreriaPagoEstadoFacturacion), 4, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoEstadoFacturacion_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoEstadoFacturacion_Internalname, StringUtil.LTrim( StringUtil.NToC( A465TesoreriaPago_TesoreriaPagoEstadoFacturacion, 4, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoEstadoFacturacion_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Entidad Id", edtEntidad_EntidadId_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtEntidad_EntidadId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A213Entidad_EntidadId), 10, 0, ",", "")), edtEntidad_EntidadId_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtEntidad_EntidadId_Internalname, StringUtil.LTrim( StringUtil.NToC( A213Entidad_EntidadId, 10, 0, ",", "")), edtEntidad_EntidadId_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago PAno", edtTesoreriaPago_TesoreriaPagoPAno_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoPAno_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A466TesoreriaPago_TesoreriaPagoPAno), 4, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoPAno_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoPAno_Internalname, StringUtil.LTrim( StringUtil.NToC( A466TesoreriaPago_TesoreriaPagoPAno, 4, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoPAno_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago PMes", edtTesoreriaPago_TesoreriaPagoPMes_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoPMes_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A467TesoreriaPago_TesoreriaPagoPMes), 4, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoPMes_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoPMes_Internalname, StringUtil.LTrim( StringUtil.NToC( A467TesoreriaPago_TesoreriaPagoPMes, 4, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoPMes_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Deudor Id", edtTesoreriaPago_TesoreriaPagoDeudorId_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoDeudorId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A468TesoreriaPago_TesoreriaPagoDeudorId), 10, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoDeudorId_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoDeudorId_Internalname, StringUtil.LTrim( StringUtil.NToC( A468TesoreriaPago_TesoreriaPagoDeudorId, 10, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoDeudorId_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Comp Multiple", edtTesoreriaPago_TesoreriaPagoCompMultiple_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoCompMultiple_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A469TesoreriaPago_TesoreriaPagoCompMultiple), 1, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoCompMultiple_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoCompMultiple_Internalname, StringUtil.LTrim( StringUtil.NToC( A469TesoreriaPago_TesoreriaPagoCompMultiple, 1, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoCompMultiple_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Factura Multiple", edtTesoreriaPago_TesoreriaPagoFacturaMultiple_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoFacturaMultiple_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A470TesoreriaPago_TesoreriaPagoFacturaMultiple), 1, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoFacturaMultiple_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoFacturaMultiple_Internalname, StringUtil.LTrim( StringUtil.NToC( A470TesoreriaPago_TesoreriaPagoFacturaMultiple, 1, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoFacturaMultiple_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Monto Tipo Cambio", edtTesoreriaPago_TesoreriaPagoMontoTipoCambio_Internalname, "Label");
          GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoMontoTipoCambio_Internalname, StringUtil.LTrim( StringUtil.NToC( A471TesoreriaPago_TesoreriaPagoMontoTipoCambio, 19, 4, ",", "")), edtTesoreriaPago_TesoreriaPagoMontoTipoCambio_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Fecha Tipode Cambio", edtTesoreriaPago_TesoreriaPagoFechaTipodeCambio_Internalname, "Label");
          GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoFechaTipodeCambio_Internalname, context.localUtil.TToC( A472TesoreriaPago_TesoreriaPagoFechaTipodeCambio, 10, 8, 0, 3, "/", ":", " "), edtTesoreriaPago_TesoreriaPagoFechaTipodeCambio_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Genera Comprobante", edtTesoreriaPago_TesoreriaPagoGeneraComprobante_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoGeneraComprobante_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A473TesoreriaPago_TesoreriaPagoGeneraComprobante), 10, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoGeneraComprobante_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoGeneraComprobante_Internalname, StringUtil.LTrim( StringUtil.NToC( A473TesoreriaPago_TesoreriaPagoGeneraComprobante, 10, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoGeneraComprobante_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Factura Anticipada", edtTesoreriaPago_TesoreriaPagoFacturaAnticipada_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoFacturaAnticipada_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A474TesoreriaPago_TesoreriaPagoFacturaAnticipada), 1, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoFacturaAnticipada_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoFacturaAnticipada_Internalname, StringUtil.LTrim( StringUtil.NToC( A474TesoreriaPago_TesoreriaPagoFacturaAnticipada, 1, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoFacturaAnticipada_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago PAnyo Con Ci", edtTesoreriaPago_TesoreriaPagoPAnyoConCi_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoPAnyoConCi_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A475TesoreriaPago_TesoreriaPagoPAnyoConCi), 4, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoPAnyoConCi_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoPAnyoConCi_Internalname, StringUtil.LTrim( StringUtil.NToC( A475TesoreriaPago_TesoreriaPagoPAnyoConCi, 4, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoPAnyoConCi_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago PMes Conci", edtTesoreriaPago_TesoreriaPagoPMesConci_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoPMesConci_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A476TesoreriaPago_TesoreriaPagoPMesConci), 4, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoPMesConci_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoPMesConci_Internalname, StringUtil.LTrim( StringUtil.NToC( A476TesoreriaPago_TesoreriaPagoPMesConci, 4, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoPMesConci_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Hr Conci", edtTesoreriaPago_TesoreriaPagoHrConci_Internalname, "Label");
          GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoHrConci_Internalname, context.localUtil.TToC( A477TesoreriaPago_TesoreriaPagoHrConci, 10, 8, 0, 3, "/", ":", " "), edtTesoreriaPago_TesoreriaPagoHrConci_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Fecha Conci", edtTesoreriaPago_TesoreriaPagoFechaConci_Internalname, "Label");
          GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoFechaConci_Internalname, context.localUtil.TToC( A478TesoreriaPago_TesoreriaPagoFechaConci, 10, 8, 0, 3, "/", ":", " "), edtTesoreriaPago_TesoreriaPagoFechaConci_Enabled);
          GxWebStd.gx_label_ctrl( context, "", "Tesoreria Pago Conciliado", edtTesoreriaPago_TesoreriaPagoConciliado_Internalname, "Label");
-         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoConciliado_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A479TesoreriaPago_TesoreriaPagoConciliado), 1, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoConciliado_Enabled);
+         GxWebStd.gx_single_line_edit( context, edtTesoreriaPago_TesoreriaPagoConciliado_Internalname, StringUtil.LTrim( StringUtil.NToC( A479TesoreriaPago_TesoreriaPagoConciliado, 1, 0, ",", "")), edtTesoreriaPago_TesoreriaPagoConciliado_Enabled);
          GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, bttBtn_enter_Enabled);
          GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", bttBtn_cancel_Visible, 1);
          GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Visible, bttBtn_delete_Enabled);
@@ -234,9 +234,9 @@ namespace GeneXus.Programs {
          {
             bttBtn_delete_Enabled = 1;
          }
-         AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
+         AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
          bttBtn_enter_Enabled = (IsDsp( ) ? 0 : 1);
-         AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
+         AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_enter_Enabled, 5, 0), true);
       }
 
       /// <summary>
@@ -245,21 +245,21 @@ namespace GeneXus.Programs {
       protected void disable_std_buttons_dsp( )
       {
          bttBtn_first_Visible = 0;
-         AssignProp("", false, bttBtn_first_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_first_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_first_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_first_Visible, 5, 0), true);
          bttBtn_previous_Visible = 0;
-         AssignProp("", false, bttBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_previous_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_previous_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_previous_Visible, 5, 0), true);
          bttBtn_next_Visible = 0;
-         AssignProp("", false, bttBtn_next_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_next_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_next_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_next_Visible, 5, 0), true);
          bttBtn_last_Visible = 0;
-         AssignProp("", false, bttBtn_last_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_last_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_last_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_last_Visible, 5, 0), true);
          bttBtn_select_Visible = 0;
-         AssignProp("", false, bttBtn_select_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_select_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_select_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_select_Visible, 5, 0), true);
          bttBtn_delete_Visible = 0;
-         AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Visible), 5, 0), true);
+         AssignProp("", false, bttBtn_delete_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_delete_Visible, 5, 0), true);
          if ( IsDsp( ) )
          {
             bttBtn_enter_Visible = 0;
-            AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
+            AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( bttBtn_enter_Visible, 5, 0), true);
          }
          DisableAttributes1142( ) ;
       }

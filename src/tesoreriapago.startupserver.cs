@@ -65,7 +65,7 @@ namespace GeneXus.Programs
 				Z470TesoreriaPago_TesoreriaPagoFacturaMultiple = (short)(context.localUtil.CToN( cgiGet( "Z470TesoreriaPago_TesoreriaPagoFacturaMultiple"), ",", ".")) ;
 				n470TesoreriaPago_TesoreriaPagoFacturaMultiple = ((0==A470TesoreriaPago_TesoreriaPagoFacturaMultiple) ? true : false);
 				Z471TesoreriaPago_TesoreriaPagoMontoTipoCambio = context.localUtil.CToN( cgiGet( "Z471TesoreriaPago_TesoreriaPagoMontoTipoCambio"), ",", ".");
-				n471TesoreriaPago_TesoreriaPagoMontoTipoCambio = ((Convert.ToDecimal(0)==A471TesoreriaPago_TesoreriaPagoMontoTipoCambio) ? true : false);
+				n471TesoreriaPago_TesoreriaPagoMontoTipoCambio = ((0==A471TesoreriaPago_TesoreriaPagoMontoTipoCambio) ? true : false);
 				Z472TesoreriaPago_TesoreriaPagoFechaTipodeCambio = context.localUtil.CToT( cgiGet( "Z472TesoreriaPago_TesoreriaPagoFechaTipodeCambio"), 0);
 				n472TesoreriaPago_TesoreriaPagoFechaTipodeCambio = ((DateTime.MinValue==A472TesoreriaPago_TesoreriaPagoFechaTipodeCambio) ? true : false);
 				Z473TesoreriaPago_TesoreriaPagoGeneraComprobante = (long)(context.localUtil.CToN( cgiGet( "Z473TesoreriaPago_TesoreriaPagoGeneraComprobante"), ",", ".")) ;
@@ -107,12 +107,12 @@ namespace GeneXus.Programs
 					A359TesoreriaPago_TesoreriaPagoFolio = 0 ;
 					// AssignAttri sends the value back to the page, so the user sees the zero that
 					// replaced the rejected input.
-					AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A359TesoreriaPago_TesoreriaPagoFolio), 10, 0));
+					AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( A359TesoreriaPago_TesoreriaPagoFolio, 10, 0));
 				}
 				else
 				{
 					A359TesoreriaPago_TesoreriaPagoFolio = (long)(context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoFolio_Internalname), ",", "."));
-					AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A359TesoreriaPago_TesoreriaPagoFolio), 10, 0));
+					AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( A359TesoreriaPago_TesoreriaPagoFolio, 10, 0));
 				}
 				// VCDateTime returning 0 means the posted text is not a valid date-time. The field
 				// is then set to DateTime.MinValue.
@@ -163,13 +163,13 @@ namespace GeneXus.Programs
 				// NumberUtil.Val is used instead of CToN, so a "," in the posted text is not
 				// treated as a thousands separator.
 				A461TesoreriaPago_TesoreriaPagoEstadoComprobante = (short)(NumberUtil.Val( cgiGet( cmbTesoreriaPago_TesoreriaPagoEstadoComprobante_Internalname), "."));
-				AssignAttri("", false, "A461TesoreriaPago_TesoreriaPagoEstadoComprobante", StringUtil.LTrimStr( (decimal)(A461TesoreriaPago_TesoreriaPagoEstadoComprobante), 2, 0));
+				AssignAttri("", false, "A461TesoreriaPago_TesoreriaPagoEstadoComprobante", StringUtil.LTrimStr( A461TesoreriaPago_TesoreriaPagoEstadoComprobante, 2, 0));
 				cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago.CurrentValue = cgiGet( cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago_Internalname);
 				A464TesoreriaPago_TesoreriaPagoEstadoTipoPago = (short)(NumberUtil.Val( cgiGet( cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago_Internalname), "."));
 				// This flag is reset to false only so that it can be recomputed from the value two
 				// lines below. A selected option of 0 still ends up null.
 				n464TesoreriaPago_TesoreriaPagoEstadoTipoPago = false;
-				AssignAttri("", false, "A464TesoreriaPago_TesoreriaPagoEstadoTipoPago", StringUtil.Str( (decimal)(A464TesoreriaPago_TesoreriaPagoEstadoTipoPago), 1, 0));
+				AssignAttri("", false, "A464TesoreriaPago_TesoreriaPagoEstadoTipoPago", StringUtil.Str( A464TesoreriaPago_TesoreriaPagoEstadoTipoPago, 1, 0));
 				n464TesoreriaPago_TesoreriaPagoEstadoTipoPago = ((0==A464TesoreriaPago_TesoreriaPagoEstadoTipoPago) ? true : false);
 				// The cash desk code is taken as posted, with no length or format check in this
 				// method.
@@ -188,13 +188,13 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A360TesoreriaPago_FuncionarioId = 0 ;
 					n360TesoreriaPago_FuncionarioId = false;
-					AssignAttri("", false, "A360TesoreriaPago_FuncionarioId", StringUtil.LTrimStr( (decimal)(A360TesoreriaPago_FuncionarioId), 10, 0));
+					AssignAttri("", false, "A360TesoreriaPago_FuncionarioId", StringUtil.LTrimStr( A360TesoreriaPago_FuncionarioId, 10, 0));
 				}
 				else
 				{
 					A360TesoreriaPago_FuncionarioId = (long)(context.localUtil.CToN( cgiGet( edtTesoreriaPago_FuncionarioId_Internalname), ",", "."));
 					n360TesoreriaPago_FuncionarioId = false;
-					AssignAttri("", false, "A360TesoreriaPago_FuncionarioId", StringUtil.LTrimStr( (decimal)(A360TesoreriaPago_FuncionarioId), 10, 0));
+					AssignAttri("", false, "A360TesoreriaPago_FuncionarioId", StringUtil.LTrimStr( A360TesoreriaPago_FuncionarioId, 10, 0));
 				}
 				n360TesoreriaPago_FuncionarioId = ((0==A360TesoreriaPago_FuncionarioId) ? true : false);
 				// The total allows 13 integer digits and 4 decimals, from 0 to 9999999999999.9999.
@@ -231,13 +231,13 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A362TesoreriaPago_ContratanteId = 0 ;
 					n362TesoreriaPago_ContratanteId = false;
-					AssignAttri("", false, "A362TesoreriaPago_ContratanteId", StringUtil.LTrimStr( (decimal)(A362TesoreriaPago_ContratanteId), 10, 0));
+					AssignAttri("", false, "A362TesoreriaPago_ContratanteId", StringUtil.LTrimStr( A362TesoreriaPago_ContratanteId, 10, 0));
 				}
 				else
 				{
 					A362TesoreriaPago_ContratanteId = (long)(context.localUtil.CToN( cgiGet( edtTesoreriaPago_ContratanteId_Internalname), ",", "."));
 					n362TesoreriaPago_ContratanteId = false;
-					AssignAttri("", false, "A362TesoreriaPago_ContratanteId", StringUtil.LTrimStr( (decimal)(A362TesoreriaPago_ContratanteId), 10, 0));
+					AssignAttri("", false, "A362TesoreriaPago_ContratanteId", StringUtil.LTrimStr( A362TesoreriaPago_ContratanteId, 10, 0));
 				}
 				n362TesoreriaPago_ContratanteId = ((0==A362TesoreriaPago_ContratanteId) ? true : false);
 				if ( ( context.localUtil.CToN( cgiGet( edtFactura_FacturaId_Internalname), ",", ".") < 0 ) || ( context.localUtil.CToN( cgiGet( edtFactura_FacturaId_Internalname), ",", ".") > 9999999999L ) )
@@ -249,13 +249,13 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A348Factura_FacturaId = 0 ;
 					n348Factura_FacturaId = false;
-					AssignAttri("", false, "A348Factura_FacturaId", StringUtil.LTrimStr( (decimal)(A348Factura_FacturaId), 10, 0));
+					AssignAttri("", false, "A348Factura_FacturaId", StringUtil.LTrimStr( A348Factura_FacturaId, 10, 0));
 				}
 				else
 				{
 					A348Factura_FacturaId = (long)(context.localUtil.CToN( cgiGet( edtFactura_FacturaId_Internalname), ",", "."));
 					n348Factura_FacturaId = false;
-					AssignAttri("", false, "A348Factura_FacturaId", StringUtil.LTrimStr( (decimal)(A348Factura_FacturaId), 10, 0));
+					AssignAttri("", false, "A348Factura_FacturaId", StringUtil.LTrimStr( A348Factura_FacturaId, 10, 0));
 				}
 				n348Factura_FacturaId = ((0==A348Factura_FacturaId) ? true : false);
 				// Billing status has an upper bound of 9999, which fits a short after the cast,
@@ -268,12 +268,12 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 					wbErr = true;
 					A465TesoreriaPago_TesoreriaPagoEstadoFacturacion = 0 ;
-					AssignAttri("", false, "A465TesoreriaPago_TesoreriaPagoEstadoFacturacion", StringUtil.LTrimStr( (decimal)(A465TesoreriaPago_TesoreriaPagoEstadoFacturacion), 4, 0));
+					AssignAttri("", false, "A465TesoreriaPago_TesoreriaPagoEstadoFacturacion", StringUtil.LTrimStr( A465TesoreriaPago_TesoreriaPagoEstadoFacturacion, 4, 0));
 				}
 				else
 				{
 					A465TesoreriaPago_TesoreriaPagoEstadoFacturacion = (short)(context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoEstadoFacturacion_Internalname), ",", "."));
-					AssignAttri("", false, "A465TesoreriaPago_TesoreriaPagoEstadoFacturacion", StringUtil.LTrimStr( (decimal)(A465TesoreriaPago_TesoreriaPagoEstadoFacturacion), 4, 0));
+					AssignAttri("", false, "A465TesoreriaPago_TesoreriaPagoEstadoFacturacion", StringUtil.LTrimStr( A465TesoreriaPago_TesoreriaPagoEstadoFacturacion, 4, 0));
 				}
 				if ( ( context.localUtil.CToN( cgiGet( edtEntidad_EntidadId_Internalname), ",", ".") < 0 ) || ( context.localUtil.CToN( cgiGet( edtEntidad_EntidadId_Internalname), ",", ".") > 9999999999L ) )
 				{
@@ -284,13 +284,13 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A213Entidad_EntidadId = 0 ;
 					n213Entidad_EntidadId = false;
-					AssignAttri("", false, "A213Entidad_EntidadId", StringUtil.LTrimStr( (decimal)(A213Entidad_EntidadId), 10, 0));
+					AssignAttri("", false, "A213Entidad_EntidadId", StringUtil.LTrimStr( A213Entidad_EntidadId, 10, 0));
 				}
 				else
 				{
 					A213Entidad_EntidadId = (long)(context.localUtil.CToN( cgiGet( edtEntidad_EntidadId_Internalname), ",", "."));
 					n213Entidad_EntidadId = false;
-					AssignAttri("", false, "A213Entidad_EntidadId", StringUtil.LTrimStr( (decimal)(A213Entidad_EntidadId), 10, 0));
+					AssignAttri("", false, "A213Entidad_EntidadId", StringUtil.LTrimStr( A213Entidad_EntidadId, 10, 0));
 				}
 				n213Entidad_EntidadId = ((0==A213Entidad_EntidadId) ? true : false);
 				// The year and month fields are only bounded to 0..9999. A month of 13 or a year
@@ -304,13 +304,13 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A466TesoreriaPago_TesoreriaPagoPAno = 0 ;
 					n466TesoreriaPago_TesoreriaPagoPAno = false;
-					AssignAttri("", false, "A466TesoreriaPago_TesoreriaPagoPAno", StringUtil.LTrimStr( (decimal)(A466TesoreriaPago_TesoreriaPagoPAno), 4, 0));
+					AssignAttri("", false, "A466TesoreriaPago_TesoreriaPagoPAno", StringUtil.LTrimStr( A466TesoreriaPago_TesoreriaPagoPAno, 4, 0));
 				}
 				else
 				{
 					A466TesoreriaPago_TesoreriaPagoPAno = (short)(context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoPAno_Internalname), ",", "."));
 					n466TesoreriaPago_TesoreriaPagoPAno = false;
-					AssignAttri("", false, "A466TesoreriaPago_TesoreriaPagoPAno", StringUtil.LTrimStr( (decimal)(A466TesoreriaPago_TesoreriaPagoPAno), 4, 0));
+					AssignAttri("", false, "A466TesoreriaPago_TesoreriaPagoPAno", StringUtil.LTrimStr( A466TesoreriaPago_TesoreriaPagoPAno, 4, 0));
 				}
 				n466TesoreriaPago_TesoreriaPagoPAno = ((0==A466TesoreriaPago_TesoreriaPagoPAno) ? true : false);
 				if ( ( context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoPMes_Internalname), ",", ".") < 0 ) || ( context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoPMes_Internalname), ",", ".") > 9999 ) )
@@ -322,13 +322,13 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A467TesoreriaPago_TesoreriaPagoPMes = 0 ;
 					n467TesoreriaPago_TesoreriaPagoPMes = false;
-					AssignAttri("", false, "A467TesoreriaPago_TesoreriaPagoPMes", StringUtil.LTrimStr( (decimal)(A467TesoreriaPago_TesoreriaPagoPMes), 4, 0));
+					AssignAttri("", false, "A467TesoreriaPago_TesoreriaPagoPMes", StringUtil.LTrimStr( A467TesoreriaPago_TesoreriaPagoPMes, 4, 0));
 				}
 				else
 				{
 					A467TesoreriaPago_TesoreriaPagoPMes = (short)(context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoPMes_Internalname), ",", "."));
 					n467TesoreriaPago_TesoreriaPagoPMes = false;
-					AssignAttri("", false, "A467TesoreriaPago_TesoreriaPagoPMes", StringUtil.LTrimStr( (decimal)(A467TesoreriaPago_TesoreriaPagoPMes), 4, 0));
+					AssignAttri("", false, "A467TesoreriaPago_TesoreriaPagoPMes", StringUtil.LTrimStr( A467TesoreriaPago_TesoreriaPagoPMes, 4, 0));
 				}
 				n467TesoreriaPago_TesoreriaPagoPMes = ((0==A467TesoreriaPago_TesoreriaPagoPMes) ? true : false);
 				if ( ( context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoDeudorId_Internalname), ",", ".") < 0 ) || ( context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoDeudorId_Internalname), ",", ".") > 9999999999L ) )
@@ -340,13 +340,13 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A468TesoreriaPago_TesoreriaPagoDeudorId = 0 ;
 					n468TesoreriaPago_TesoreriaPagoDeudorId = false;
-					AssignAttri("", false, "A468TesoreriaPago_TesoreriaPagoDeudorId", StringUtil.LTrimStr( (decimal)(A468TesoreriaPago_TesoreriaPagoDeudorId), 10, 0));
+					AssignAttri("", false, "A468TesoreriaPago_TesoreriaPagoDeudorId", StringUtil.LTrimStr( A468TesoreriaPago_TesoreriaPagoDeudorId, 10, 0));
 				}
 				else
 				{
 					A468TesoreriaPago_TesoreriaPagoDeudorId = (long)(context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoDeudorId_Internalname), ",", "."));
 					n468TesoreriaPago_TesoreriaPagoDeudorId = false;
-					AssignAttri("", false, "A468TesoreriaPago_TesoreriaPagoDeudorId", StringUtil.LTrimStr( (decimal)(A468TesoreriaPago_TesoreriaPagoDeudorId), 10, 0));
+					AssignAttri("", false, "A468TesoreriaPago_TesoreriaPagoDeudorId", StringUtil.LTrimStr( A468TesoreriaPago_TesoreriaPagoDeudorId, 10, 0));
 				}
 				n468TesoreriaPago_TesoreriaPagoDeudorId = ((0==A468TesoreriaPago_TesoreriaPagoDeudorId) ? true : false);
 				// Single-digit flags accept 0..9 and are echoed with Str at width 1. Zero doubles
@@ -360,13 +360,13 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A469TesoreriaPago_TesoreriaPagoCompMultiple = 0 ;
 					n469TesoreriaPago_TesoreriaPagoCompMultiple = false;
-					AssignAttri("", false, "A469TesoreriaPago_TesoreriaPagoCompMultiple", StringUtil.Str( (decimal)(A469TesoreriaPago_TesoreriaPagoCompMultiple), 1, 0));
+					AssignAttri("", false, "A469TesoreriaPago_TesoreriaPagoCompMultiple", StringUtil.Str( A469TesoreriaPago_TesoreriaPagoCompMultiple, 1, 0));
 				}
 				else
 				{
 					A469TesoreriaPago_TesoreriaPagoCompMultiple = (short)(context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoCompMultiple_Internalname), ",", "."));
 					n469TesoreriaPago_TesoreriaPagoCompMultiple = false;
-					AssignAttri("", false, "A469TesoreriaPago_TesoreriaPagoCompMultiple", StringUtil.Str( (decimal)(A469TesoreriaPago_TesoreriaPagoCompMultiple), 1, 0));
+					AssignAttri("", false, "A469TesoreriaPago_TesoreriaPagoCompMultiple", StringUtil.Str( A469TesoreriaPago_TesoreriaPagoCompMultiple, 1, 0));
 				}
 				n469TesoreriaPago_TesoreriaPagoCompMultiple = ((0==A469TesoreriaPago_TesoreriaPagoCompMultiple) ? true : false);
 				if ( ( context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoFacturaMultiple_Internalname), ",", ".") < 0 ) || ( context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoFacturaMultiple_Internalname), ",", ".") > 9 ) )
@@ -378,13 +378,13 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A470TesoreriaPago_TesoreriaPagoFacturaMultiple = 0 ;
 					n470TesoreriaPago_TesoreriaPagoFacturaMultiple = false;
-					AssignAttri("", false, "A470TesoreriaPago_TesoreriaPagoFacturaMultiple", StringUtil.Str( (decimal)(A470TesoreriaPago_TesoreriaPagoFacturaMultiple), 1, 0));
+					AssignAttri("", false, "A470TesoreriaPago_TesoreriaPagoFacturaMultiple", StringUtil.Str( A470TesoreriaPago_TesoreriaPagoFacturaMultiple, 1, 0));
 				}
 				else
 				{
 					A470TesoreriaPago_TesoreriaPagoFacturaMultiple = (short)(context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoFacturaMultiple_Internalname), ",", "."));
 					n470TesoreriaPago_TesoreriaPagoFacturaMultiple = false;
-					AssignAttri("", false, "A470TesoreriaPago_TesoreriaPagoFacturaMultiple", StringUtil.Str( (decimal)(A470TesoreriaPago_TesoreriaPagoFacturaMultiple), 1, 0));
+					AssignAttri("", false, "A470TesoreriaPago_TesoreriaPagoFacturaMultiple", StringUtil.Str( A470TesoreriaPago_TesoreriaPagoFacturaMultiple, 1, 0));
 				}
 				n470TesoreriaPago_TesoreriaPagoFacturaMultiple = ((0==A470TesoreriaPago_TesoreriaPagoFacturaMultiple) ? true : false);
 				// The exchange-rate amount uses the same 13.4 bounds as the total. Unlike the
@@ -406,7 +406,7 @@ namespace GeneXus.Programs
 					n471TesoreriaPago_TesoreriaPagoMontoTipoCambio = false;
 					AssignAttri("", false, "A471TesoreriaPago_TesoreriaPagoMontoTipoCambio", StringUtil.LTrimStr( A471TesoreriaPago_TesoreriaPagoMontoTipoCambio, 19, 4));
 				}
-				n471TesoreriaPago_TesoreriaPagoMontoTipoCambio = ((Convert.ToDecimal(0)==A471TesoreriaPago_TesoreriaPagoMontoTipoCambio) ? true : false);
+				n471TesoreriaPago_TesoreriaPagoMontoTipoCambio = ((0==A471TesoreriaPago_TesoreriaPagoMontoTipoCambio) ? true : false);
 				if ( context.localUtil.VCDateTime( cgiGet( edtTesoreriaPago_TesoreriaPagoFechaTipodeCambio_Internalname), 2, 0) == 0 )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_baddatetime", new   object[]  {"Tesoreria Pago_Tesoreria Pago Fecha Tipode Cambio"}), 1, "TESORERIAPAGO_TESORERIAPAGOFECHATIPODECAMBIO");
@@ -436,13 +436,13 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A473TesoreriaPago_TesoreriaPagoGeneraComprobante = 0 ;
 					n473TesoreriaPago_TesoreriaPagoGeneraComprobante = false;
-					AssignAttri("", false, "A473TesoreriaPago_TesoreriaPagoGeneraComprobante", StringUtil.LTrimStr( (decimal)(A473TesoreriaPago_TesoreriaPagoGeneraComprobante), 10, 0));
+					AssignAttri("", false, "A473TesoreriaPago_TesoreriaPagoGeneraComprobante", StringUtil.LTrimStr( A473TesoreriaPago_TesoreriaPagoGeneraComprobante, 10, 0));
 				}
 				else
 				{
 					A473TesoreriaPago_TesoreriaPagoGeneraComprobante = (long)(context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoGeneraComprobante_Internalname), ",", "."));
 					n473TesoreriaPago_TesoreriaPagoGeneraComprobante = false;
-					AssignAttri("", false, "A473TesoreriaPago_TesoreriaPagoGeneraComprobante", StringUtil.LTrimStr( (decimal)(A473TesoreriaPago_TesoreriaPagoGeneraComprobante), 10, 0));
+					AssignAttri("", false, "A473TesoreriaPago_TesoreriaPagoGeneraComprobante", StringUtil.LTrimStr( A473TesoreriaPago_TesoreriaPagoGeneraComprobante, 10, 0));
 				}
 				n473TesoreriaPago_TesoreriaPagoGeneraComprobante = ((0==A473TesoreriaPago_TesoreriaPagoGeneraComprobante) ? true : false);
 				if ( ( context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoFacturaAnticipada_Internalname), ",", ".") < 0 ) || ( context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoFacturaAnticipada_Internalname), ",", ".") > 9 ) )
@@ -454,13 +454,13 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A474TesoreriaPago_TesoreriaPagoFacturaAnticipada = 0 ;
 					n474TesoreriaPago_TesoreriaPagoFacturaAnticipada = false;
-					AssignAttri("", false, "A474TesoreriaPago_TesoreriaPagoFacturaAnticipada", StringUtil.Str( (decimal)(A474TesoreriaPago_TesoreriaPagoFacturaAnticipada), 1, 0));
+					AssignAttri("", false, "A474TesoreriaPago_TesoreriaPagoFacturaAnticipada", StringUtil.Str( A474TesoreriaPago_TesoreriaPagoFacturaAnticipada, 1, 0));
 				}
 				else
 				{
 					A474TesoreriaPago_TesoreriaPagoFacturaAnticipada = (short)(context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoFacturaAnticipada_Internalname), ",", "."));
 					n474TesoreriaPago_TesoreriaPagoFacturaAnticipada = false;
-					AssignAttri("", false, "A474TesoreriaPago_TesoreriaPagoFacturaAnticipada", StringUtil.Str( (decimal)(A474TesoreriaPago_TesoreriaPagoFacturaAnticipada), 1, 0));
+					AssignAttri("", false, "A474TesoreriaPago_TesoreriaPagoFacturaAnticipada", StringUtil.Str( A474TesoreriaPago_TesoreriaPagoFacturaAnticipada, 1, 0));
 				}
 				n474TesoreriaPago_TesoreriaPagoFacturaAnticipada = ((0==A474TesoreriaPago_TesoreriaPagoFacturaAnticipada) ? true : false);
 				// The reconciliation year and month follow the same 0..9999 rule as the billing
@@ -474,13 +474,13 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A475TesoreriaPago_TesoreriaPagoPAnyoConCi = 0 ;
 					n475TesoreriaPago_TesoreriaPagoPAnyoConCi = false;
-					AssignAttri("", false, "A475TesoreriaPago_TesoreriaPagoPAnyoConCi", StringUtil.LTrimStr( (decimal)(A475TesoreriaPago_TesoreriaPagoPAnyoConCi), 4, 0));
+					AssignAttri("", false, "A475TesoreriaPago_TesoreriaPagoPAnyoConCi", StringUtil.LTrimStr( A475TesoreriaPago_TesoreriaPagoPAnyoConCi, 4, 0));
 				}
 				else
 				{
 					A475TesoreriaPago_TesoreriaPagoPAnyoConCi = (short)(context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoPAnyoConCi_Internalname), ",", "."));
 					n475TesoreriaPago_TesoreriaPagoPAnyoConCi = false;
-					AssignAttri("", false, "A475TesoreriaPago_TesoreriaPagoPAnyoConCi", StringUtil.LTrimStr( (decimal)(A475TesoreriaPago_TesoreriaPagoPAnyoConCi), 4, 0));
+					AssignAttri("", false, "A475TesoreriaPago_TesoreriaPagoPAnyoConCi", StringUtil.LTrimStr( A475TesoreriaPago_TesoreriaPagoPAnyoConCi, 4, 0));
 				}
 				n475TesoreriaPago_TesoreriaPagoPAnyoConCi = ((0==A475TesoreriaPago_TesoreriaPagoPAnyoConCi) ? true : false);
 				if ( ( context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoPMesConci_Internalname), ",", ".") < 0 ) || ( context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoPMesConci_Internalname), ",", ".") > 9999 ) )
@@ -492,13 +492,13 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A476TesoreriaPago_TesoreriaPagoPMesConci = 0 ;
 					n476TesoreriaPago_TesoreriaPagoPMesConci = false;
-					AssignAttri("", false, "A476TesoreriaPago_TesoreriaPagoPMesConci", StringUtil.LTrimStr( (decimal)(A476TesoreriaPago_TesoreriaPagoPMesConci), 4, 0));
+					AssignAttri("", false, "A476TesoreriaPago_TesoreriaPagoPMesConci", StringUtil.LTrimStr( A476TesoreriaPago_TesoreriaPagoPMesConci, 4, 0));
 				}
 				else
 				{
 					A476TesoreriaPago_TesoreriaPagoPMesConci = (short)(context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoPMesConci_Internalname), ",", "."));
 					n476TesoreriaPago_TesoreriaPagoPMesConci = false;
-					AssignAttri("", false, "A476TesoreriaPago_TesoreriaPagoPMesConci", StringUtil.LTrimStr( (decimal)(A476TesoreriaPago_TesoreriaPagoPMesConci), 4, 0));
+					AssignAttri("", false, "A476TesoreriaPago_TesoreriaPagoPMesConci", StringUtil.LTrimStr( A476TesoreriaPago_TesoreriaPagoPMesConci, 4, 0));
 				}
 				n476TesoreriaPago_TesoreriaPagoPMesConci = ((0==A476TesoreriaPago_TesoreriaPagoPMesConci) ? true : false);
 				// The reconciliation time is validated as a full date-time, with the same
@@ -549,13 +549,13 @@ namespace GeneXus.Programs
 					wbErr = true;
 					A479TesoreriaPago_TesoreriaPagoConciliado = 0 ;
 					n479TesoreriaPago_TesoreriaPagoConciliado = false;
-					AssignAttri("", false, "A479TesoreriaPago_TesoreriaPagoConciliado", StringUtil.Str( (decimal)(A479TesoreriaPago_TesoreriaPagoConciliado), 1, 0));
+					AssignAttri("", false, "A479TesoreriaPago_TesoreriaPagoConciliado", StringUtil.Str( A479TesoreriaPago_TesoreriaPagoConciliado, 1, 0));
 				}
 				else
 				{
 					A479TesoreriaPago_TesoreriaPagoConciliado = (short)(context.localUtil.CToN( cgiGet( edtTesoreriaPago_TesoreriaPagoConciliado_Internalname), ",", "."));
 					n479TesoreriaPago_TesoreriaPagoConciliado = false;
-					AssignAttri("", false, "A479TesoreriaPago_TesoreriaPagoConciliado", StringUtil.Str( (decimal)(A479TesoreriaPago_TesoreriaPagoConciliado), 1, 0));
+					AssignAttri("", false, "A479TesoreriaPago_TesoreriaPagoConciliado", StringUtil.Str( A479TesoreriaPago_TesoreriaPagoConciliado, 1, 0));
 				}
 				n479TesoreriaPago_TesoreriaPagoConciliado = ((0==A479TesoreriaPago_TesoreriaPagoConciliado) ? true : false);
 				/* Read saved values. */
@@ -578,7 +578,7 @@ namespace GeneXus.Programs
 					// The next URL parameter is the folio key. Text that is not a number parses as
 					// 0.
 					A359TesoreriaPago_TesoreriaPagoFolio = (long)(NumberUtil.Val( GetNextPar( ), "."));
-					AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A359TesoreriaPago_TesoreriaPagoFolio), 10, 0));
+					AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( A359TesoreriaPago_TesoreriaPagoFolio, 10, 0));
 					// The record is loaded by its key before the buttons are disabled, so the
 					// display shows the stored values.
 					getEqualNoModal( ) ;

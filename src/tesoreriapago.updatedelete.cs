@@ -217,7 +217,7 @@ namespace GeneXus.Programs
 				A359TesoreriaPago_TesoreriaPagoFolio = T001116_A359TesoreriaPago_TesoreriaPagoFolio[0];
 				// The folio is pushed to the client as a trimmed integer string of at most 10
 				// digits, with no decimals.
-				AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A359TesoreriaPago_TesoreriaPagoFolio), 10, 0));
+				AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( A359TesoreriaPago_TesoreriaPagoFolio, 10, 0));
 			}
 		}
 
@@ -230,7 +230,7 @@ namespace GeneXus.Programs
 			{
 				RcdFound42 = 1;
 				A359TesoreriaPago_TesoreriaPagoFolio = T001116_A359TesoreriaPago_TesoreriaPagoFolio[0];
-				AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A359TesoreriaPago_TesoreriaPagoFolio), 10, 0));
+				AssignAttri("", false, "A359TesoreriaPago_TesoreriaPagoFolio", StringUtil.LTrimStr( A359TesoreriaPago_TesoreriaPagoFolio, 10, 0));
 			}
 		}
 
@@ -271,59 +271,59 @@ namespace GeneXus.Programs
 		{
 			edtTesoreriaPago_TesoreriaPagoFolio_Enabled = 0;
 			// Enabled is sent as a trimmed number string, for example 0 becomes "0".
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFolio_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoFolio_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFolio_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoFolio_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoFechaHora_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFechaHora_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoFechaHora_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFechaHora_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoFechaHora_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoFechaGeneracion_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFechaGeneracion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoFechaGeneracion_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFechaGeneracion_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoFechaGeneracion_Enabled, 5, 0), true);
 			cmbTesoreriaPago_TesoreriaPagoEstadoComprobante.Enabled = 0;
-			AssignProp("", false, cmbTesoreriaPago_TesoreriaPagoEstadoComprobante_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(cmbTesoreriaPago_TesoreriaPagoEstadoComprobante.Enabled), 5, 0), true);
+			AssignProp("", false, cmbTesoreriaPago_TesoreriaPagoEstadoComprobante_Internalname, "Enabled", StringUtil.LTrimStr( cmbTesoreriaPago_TesoreriaPagoEstadoComprobante.Enabled, 5, 0), true);
 			cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago.Enabled = 0;
-			AssignProp("", false, cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago.Enabled), 5, 0), true);
+			AssignProp("", false, cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago_Internalname, "Enabled", StringUtil.LTrimStr( cmbTesoreriaPago_TesoreriaPagoEstadoTipoPago.Enabled, 5, 0), true);
 			edtTesoreriaPago_CajaCodigo_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_CajaCodigo_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_CajaCodigo_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_CajaCodigo_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_CajaCodigo_Enabled, 5, 0), true);
 			edtTesoreriaPago_FuncionarioId_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_FuncionarioId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_FuncionarioId_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_FuncionarioId_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_FuncionarioId_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoTotal_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoTotal_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoTotal_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoTotal_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoTotal_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoFolioComprobante_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFolioComprobante_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoFolioComprobante_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFolioComprobante_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoFolioComprobante_Enabled, 5, 0), true);
 			edtTesoreriaPago_ContratanteId_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_ContratanteId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_ContratanteId_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_ContratanteId_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_ContratanteId_Enabled, 5, 0), true);
 			edtFactura_FacturaId_Enabled = 0;
-			AssignProp("", false, edtFactura_FacturaId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtFactura_FacturaId_Enabled), 5, 0), true);
+			AssignProp("", false, edtFactura_FacturaId_Internalname, "Enabled", StringUtil.LTrimStr( edtFactura_FacturaId_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoEstadoFacturacion_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoEstadoFacturacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoEstadoFacturacion_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoEstadoFacturacion_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoEstadoFacturacion_Enabled, 5, 0), true);
 			edtEntidad_EntidadId_Enabled = 0;
-			AssignProp("", false, edtEntidad_EntidadId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtEntidad_EntidadId_Enabled), 5, 0), true);
+			AssignProp("", false, edtEntidad_EntidadId_Internalname, "Enabled", StringUtil.LTrimStr( edtEntidad_EntidadId_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoPAno_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoPAno_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoPAno_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoPAno_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoPAno_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoPMes_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoPMes_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoPMes_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoPMes_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoPMes_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoDeudorId_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoDeudorId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoDeudorId_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoDeudorId_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoDeudorId_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoCompMultiple_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoCompMultiple_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoCompMultiple_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoCompMultiple_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoCompMultiple_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoFacturaMultiple_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFacturaMultiple_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoFacturaMultiple_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFacturaMultiple_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoFacturaMultiple_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoMontoTipoCambio_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoMontoTipoCambio_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoMontoTipoCambio_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoMontoTipoCambio_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoMontoTipoCambio_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoFechaTipodeCambio_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFechaTipodeCambio_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoFechaTipodeCambio_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFechaTipodeCambio_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoFechaTipodeCambio_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoGeneraComprobante_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoGeneraComprobante_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoGeneraComprobante_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoGeneraComprobante_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoGeneraComprobante_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoFacturaAnticipada_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFacturaAnticipada_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoFacturaAnticipada_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFacturaAnticipada_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoFacturaAnticipada_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoPAnyoConCi_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoPAnyoConCi_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoPAnyoConCi_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoPAnyoConCi_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoPAnyoConCi_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoPMesConci_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoPMesConci_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoPMesConci_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoPMesConci_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoPMesConci_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoHrConci_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoHrConci_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoHrConci_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoHrConci_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoHrConci_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoFechaConci_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFechaConci_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoFechaConci_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoFechaConci_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoFechaConci_Enabled, 5, 0), true);
 			edtTesoreriaPago_TesoreriaPagoConciliado_Enabled = 0;
-			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoConciliado_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTesoreriaPago_TesoreriaPagoConciliado_Enabled), 5, 0), true);
+			AssignProp("", false, edtTesoreriaPago_TesoreriaPagoConciliado_Internalname, "Enabled", StringUtil.LTrimStr( edtTesoreriaPago_TesoreriaPagoConciliado_Enabled, 5, 0), true);
 		}
 
 		protected void send_integrity_lvl_hashes1142( )
